@@ -1,0 +1,226 @@
+using System;
+using System.IO.Ports;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Office.Interop.Excel;
+using PC_TT_208_AS.Page;
+
+namespace PC_TT_208_AS {
+	public partial class Form_Main : Form {
+
+		private void ms_upProg1_Click(object sender, EventArgs e) {
+			if(fl_comConnect) {
+				comLine.Write("STPRTC\r\n");
+				Thread.Sleep(COLUMN_READFILE);
+
+				progSel_cmd = '\x01';
+
+				fl_comSend = true;
+				type_comSend = '\x01';
+
+				idx_memProgram = 0;
+
+				comLine.Write("\r\n");
+
+				Thread.Sleep(500);
+			}
+			else {
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void ms_upProg2_Click(object sender, EventArgs e) {
+			if(fl_comConnect) {
+				comLine.Write("STPRTC\r\n");
+				Thread.Sleep(COLUMN_READFILE);
+
+				progSel_cmd = '\x02';
+
+				fl_comSend = true;
+				type_comSend = '\x01';
+
+				idx_memProgram = 1;
+
+				comLine.Write("\r\n");
+
+				Thread.Sleep(500);
+			}
+			else {
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void ms_upProg3_Click(object sender, EventArgs e) {
+			if (fl_comConnect) {
+				comLine.Write("STPRTC\r\n");
+				Thread.Sleep(COLUMN_READFILE);
+
+				progSel_cmd = '\x03';
+
+				fl_comSend = true;
+				type_comSend = '\x01';
+
+				idx_memProgram = 2;
+
+				comLine.Write("\r\n");
+
+				Thread.Sleep(500);
+			}
+			else {
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void ms_upProg4_Click(object sender, EventArgs e) {
+			if (fl_comConnect) {
+				comLine.Write("STPRTC\r\n");
+				Thread.Sleep(COLUMN_READFILE);
+
+				progSel_cmd = '\x04';
+
+				fl_comSend = true;
+				type_comSend = '\x01';
+
+				idx_memProgram = 3;
+
+				comLine.Write("\r\n");
+
+				Thread.Sleep(500);
+			}
+			else {
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void ms_dowAll_Click(object sender, EventArgs e) {
+			if (fl_comConnect) {
+				comLine.Write("STPRTC\r\n");
+				Thread.Sleep(COLUMN_READFILE);
+
+				progSel_cmd = '\x0F';
+
+				fl_comSend = true;
+				type_comSend = '\x00';
+
+				idx_memProgram = 0;
+
+				comLine.Write("\r\n");
+
+				Thread.Sleep(500);
+			}
+			else {
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+
+		private void ms_downProg1_Click(object sender, EventArgs e) {
+			if(fl_comConnect) {
+				comLine.Write("STPRTC\r\n");
+				Thread.Sleep(COLUMN_READFILE);
+
+				progSel_cmd = '\x01';
+
+				fl_comSend = true;
+				type_comSend = '\x00';
+
+				idx_memProgram = 0;
+
+				comLine.Write("\r\n");
+
+				Thread.Sleep(500);
+			}
+			else {
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void ms_downProg2_Click(object sender, EventArgs e) {
+			if (fl_comConnect) {
+				comLine.Write("STPRTC\r\n");
+				Thread.Sleep(COLUMN_READFILE);
+
+				progSel_cmd = '\x02';
+
+				fl_comSend = true;
+				type_comSend = '\x00';
+
+				idx_memProgram = 1;
+
+				comLine.Write("\r\n");
+
+				Thread.Sleep(500);
+			}
+			else {
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void ms_downProg3_Click(object sender, EventArgs e) {
+			if (fl_comConnect) {
+				comLine.Write("STPRTC\r\n");
+				Thread.Sleep(COLUMN_READFILE);
+
+				progSel_cmd = '\x03';
+
+				fl_comSend = true;
+				type_comSend = '\x00';
+
+				idx_memProgram = 2;
+
+				comLine.Write("\r\n");
+
+				Thread.Sleep(500);
+			}
+			else {
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void ms_downProg4_Click(object sender, EventArgs e) {
+			if (fl_comConnect) {
+				comLine.Write("STPRTC\r\n");
+				Thread.Sleep(COLUMN_READFILE);
+
+				progSel_cmd = '\x04';
+
+				fl_comSend = true;
+				type_comSend = '\x00';
+
+				idx_memProgram = 3;
+
+				comLine.Write("\r\n");
+
+				Thread.Sleep(500);
+			}
+			else {
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+
+		private void ms_versioon_Click(object sender, EventArgs e) {
+			Page.Version frm_build = new Page.Version();
+			frm_build.ShowDialog();
+		}
+
+		private void Form_Main_FormClosing(object sender, FormClosingEventArgs e) {
+			
+			if (id_adm != "") {
+				DialogResult result = MessageBox.Show("Do you want to save the changes you made?", "Confirmation", MessageBoxButtons.YesNo);
+				if (result == DialogResult.Yes) {
+					
+					sfd_tt208.Filter = "Data Files|*.dat|All Files|*.*";
+					sfd_tt208.ShowDialog();
+				}
+			}
+		}
+
+		protected override void Dispose(bool disposing) {
+			if (disposing && components != null) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

@@ -1,0 +1,977 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace PC_TT_208_AS
+{
+	public partial class Form_Main : Form
+	{
+		private void send_paramCh()
+		{
+			if (fl_comSend)
+			{
+				if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 1)
+				{
+					comLine.Write(prog1Ch1[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog1Ch1[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog1Ch1[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 2)
+				{
+					comLine.Write(prog1Ch2[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog1Ch2[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog1Ch2[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 3)
+				{
+					comLine.Write(prog1Ch3[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog1Ch3[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog1Ch3[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 4)
+				{
+					comLine.Write(prog1Ch4[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog1Ch4[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog1Ch4[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 5)
+				{
+					comLine.Write(prog1Ch5[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog1Ch5[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog1Ch5[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 6)
+				{
+					comLine.Write(prog1Ch6[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog1Ch6[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog1Ch6[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 7)
+				{
+					comLine.Write(prog1Ch7[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog1Ch7[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog1Ch7[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 8)
+				{
+					comLine.Write(prog1Ch8[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog1Ch8[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog1Ch8[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 2 && idx_memChannel + 1 == 1)
+				{
+					comLine.Write(prog2Ch1[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog2Ch1[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog2Ch1[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 2 && idx_memChannel + 1 == 2)
+				{
+					comLine.Write(prog2Ch2[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog2Ch2[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog2Ch2[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 2 && idx_memChannel + 1 == 3)
+				{
+					comLine.Write(prog2Ch3[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog2Ch3[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog2Ch3[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 2 && idx_memChannel + 1 == 4)
+				{
+					comLine.Write(prog2Ch4[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog2Ch4[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog2Ch4[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 2 && idx_memChannel + 1 == 5)
+				{
+					comLine.Write(prog2Ch5[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog2Ch5[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog2Ch5[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 2 && idx_memChannel + 1 == 6)
+				{
+					comLine.Write(prog2Ch6[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog2Ch6[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog2Ch6[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 2 && idx_memChannel + 1 == 7)
+				{
+					comLine.Write(prog2Ch7[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog2Ch7[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog2Ch7[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 2 && idx_memChannel + 1 == 8)
+				{
+					comLine.Write(prog2Ch8[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog2Ch8[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog2Ch8[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 3 && idx_memChannel + 1 == 1)
+				{
+					comLine.Write(prog3Ch1[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog3Ch1[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog3Ch1[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 3 && idx_memChannel + 1 == 2)
+				{
+					comLine.Write(prog3Ch2[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog3Ch2[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog3Ch2[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 3 && idx_memChannel + 1 == 3)
+				{
+					comLine.Write(prog3Ch3[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog3Ch3[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog3Ch3[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 3 && idx_memChannel + 1 == 4)
+				{
+					comLine.Write(prog3Ch4[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog3Ch4[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog3Ch4[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 3 && idx_memChannel + 1 == 5)
+				{
+					comLine.Write(prog3Ch5[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog3Ch5[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog3Ch5[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 3 && idx_memChannel + 1 == 6)
+				{
+					comLine.Write(prog3Ch6[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog3Ch6[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog3Ch6[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 3 && idx_memChannel + 1 == 7)
+				{
+					comLine.Write(prog3Ch7[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog3Ch7[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog3Ch7[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 3 && idx_memChannel + 1 == 8)
+				{
+					comLine.Write(prog3Ch8[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog3Ch8[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog3Ch8[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 4 && idx_memChannel + 1 == 1)
+				{
+					comLine.Write(prog4Ch1[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog4Ch1[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog4Ch1[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 4 && idx_memChannel + 1 == 2)
+				{
+					comLine.Write(prog4Ch2[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog4Ch2[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog4Ch2[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 4 && idx_memChannel + 1 == 3)
+				{
+					comLine.Write(prog4Ch3[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog4Ch3[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog4Ch3[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 4 && idx_memChannel + 1 == 4)
+				{
+					comLine.Write(prog4Ch4[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog4Ch4[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog4Ch4[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 4 && idx_memChannel + 1 == 5)
+				{
+					comLine.Write(prog4Ch5[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog4Ch5[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog4Ch5[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 4 && idx_memChannel + 1 == 6)
+				{
+					comLine.Write(prog4Ch6[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog4Ch6[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog4Ch6[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 4 && idx_memChannel + 1 == 7)
+				{
+					comLine.Write(prog4Ch7[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog4Ch7[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog4Ch7[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memProgram + 1 == 4 && idx_memChannel + 1 == 8)
+				{
+					comLine.Write(prog4Ch8[idx_memIndex].Remove(0, 2));
+					repeatCmd += prog4Ch8[idx_memIndex].Remove(0, 2);
+					repeatCmdTest += prog4Ch8[idx_memIndex].Remove(0, 2);
+				}
+			}
+			if (fl_comTest)
+			{
+				if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 1)
+				{
+					comLine.Write(test1Ch1[idx_memIndex].Remove(0, 2));
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 2)
+				{
+					comLine.Write(test1Ch2[idx_memIndex].Remove(0, 2));
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 3)
+				{
+					comLine.Write(test1Ch3[idx_memIndex].Remove(0, 2));
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 4)
+				{
+					comLine.Write(test1Ch4[idx_memIndex].Remove(0, 2));
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 5)
+				{
+					comLine.Write(test1Ch5[idx_memIndex].Remove(0, 2));
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 6)
+				{
+					comLine.Write(test1Ch6[idx_memIndex].Remove(0, 2));
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 7)
+				{
+					comLine.Write(test1Ch7[idx_memIndex].Remove(0, 2));
+				}
+				else if (idx_memProgram + 1 == 1 && idx_memChannel + 1 == 8)
+				{
+					comLine.Write(test1Ch8[idx_memIndex].Remove(0, 2));
+				}
+			}
+		}
+
+		private void testMem_trans()
+		{
+			if (fl_comTest && !fl_comHold)
+			{
+				fl_comHold = true;
+				try
+				{
+					test_memCh();
+				}
+				catch (Exception ex)
+				{
+					disconnect_com();
+					MessageBox.Show(ex.Message);
+				}
+			}
+		}
+
+		private void test_memCh()
+		{
+			char[] array = new char[2];
+			array[0] = (char)idx_memIndex;
+			array[1] = (char)(idx_memProgram + 1);
+			string text = "";
+			if (type_comSend == '\0')
+			{
+				try
+				{
+					comLine.Write("RDCH0" + (idx_memChannel + 1));
+					comLine.Write(array, 0, 2);
+					comLine.Write("\r\n");
+					text = new string(array);
+					repeatCmdTest = ("RDCH0" + (idx_memChannel + 1)).ToString() + text + "\r\n";
+				}
+				catch
+				{
+				}
+			}
+			else if (type_comSend == '\u0001')
+			{
+				try
+				{
+					comLine.Write("WRCH0" + (idx_memChannel + 1));
+					comLine.Write(array, 0, 2);
+					comLine.Write(" ");
+					text = new string(array);
+					repeatCmdTest = ("WRCH0" + (idx_memChannel + 1)).ToString() + text + " ";
+					send_paramCh();
+					comLine.Write("\r\n");
+					repeatCmdTest += "\r\n";
+				}
+				catch
+				{
+				}
+			}
+			idx_memIndex++;
+			progTestCom_run(type_comSend, idx_memIndex);
+			if (idx_memIndex >= 80)
+			{
+				idx_memIndex = 0;
+				idx_memChannel++;
+			}
+			if (idx_memChannel >= 2)
+			{
+				if (type_comSend == '\0')
+				{
+					progTestCom_run(type_comSend, 100);
+					type_comSend = '\u0002';
+					idx_memIndex = 0;
+					idx_memChannel = 0;
+					idx_memProgram = 0;
+					fl_memCh0 = false;
+					fl_comTest = false;
+					lbl_ts4JdgRd.Text = "OK";
+					verify_testMem();
+				}
+				if (type_comSend == '\u0001')
+				{
+					progTestCom_run(type_comSend, 100);
+					type_comSend = '\0';
+					idx_memChannel = 0;
+					idx_memProgram = 0;
+					fl_memCh0 = false;
+					lbl_ts4JdgWr.Text = "OK";
+				}
+			}
+		}
+
+		private void verify_testMem()
+		{
+			int num = 0;
+			for (num = 0; num < CNT_ALLTEST; num++)
+			{
+				if (idx_memChannel + 1 == 1)
+				{
+					prog1Ch1[idx_memIndex].Remove(0, 2);
+					test1Ch1[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memChannel + 1 == 2)
+				{
+					prog1Ch2[idx_memIndex].Remove(0, 2);
+					test1Ch2[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memChannel + 1 == 3)
+				{
+					prog1Ch3[idx_memIndex].Remove(0, 2);
+					test1Ch3[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memChannel + 1 == 4)
+				{
+					prog1Ch4[idx_memIndex].Remove(0, 2);
+					test1Ch4[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memChannel + 1 == 5)
+				{
+					prog1Ch5[idx_memIndex].Remove(0, 2);
+					test1Ch5[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memChannel + 1 == 6)
+				{
+					prog1Ch6[idx_memIndex].Remove(0, 2);
+					test1Ch6[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memChannel + 1 == 7)
+				{
+					prog1Ch7[idx_memIndex].Remove(0, 2);
+					test1Ch7[idx_memIndex].Remove(0, 2);
+				}
+				else if (idx_memChannel + 1 == 8)
+				{
+					prog1Ch8[idx_memIndex].Remove(0, 2);
+					test1Ch8[idx_memIndex].Remove(0, 2);
+				}
+				idx_memIndex++;
+				progTestCom_run(type_comSend, idx_memIndex);
+				if (idx_memIndex >= 80)
+				{
+					idx_memIndex = 0;
+					idx_memChannel++;
+				}
+				if (idx_memChannel >= 2)
+				{
+					idx_memIndex = 0;
+					idx_memChannel = 0;
+				}
+			}
+			if (num == CNT_ALLTEST)
+			{
+				progTestCom_run(type_comSend, 100);
+				lbl_ts4JdgVer.Text = "OK";
+			}
+			else
+			{
+				lbl_ts4JdgVer.Text = "NG";
+			}
+		}
+
+		private void PgLogin_show()
+		{
+			pnl_login.Visible = true;
+			pnl_login.Enabled = true;
+			pnl_main.Visible = false;
+			pnl_main.Enabled = false;
+			ms_progtime.Visible = false;
+			ms_progtime.Enabled = false;
+		}
+
+		private void PgMain_show()
+		{
+			pnl_main.Visible = true;
+			pnl_main.Enabled = true;
+			ms_progtime.Visible = true;
+			ms_progtime.Enabled = true;
+			pnl_login.Visible = false;
+			pnl_login.Enabled = false;
+			PgHome_show();
+		}
+
+		private void PgHome_show()
+		{
+			pnl_home.Visible = true;
+			pnl_home.Enabled = true;
+			btn_home.Enabled = false;
+			btn_home.BackColor = Color.Gold;
+			pnl_ProgSet.Visible = false;
+			pnl_ProgSet.Enabled = false;
+			btn_progSet.Enabled = true;
+			btn_progSet.BackColor = Color.LightBlue;
+			pnl_utility.Visible = false;
+			pnl_utility.Enabled = false;
+			btn_utility.Enabled = true;
+			btn_utility.BackColor = Color.LightBlue;
+			pnl_factory.Visible = false;
+			pnl_factory.Enabled = false;
+			btn_factory.Enabled = true;
+			btn_factory.BackColor = Color.MidnightBlue;
+		}
+
+		private void PgProgSet_show()
+		{
+			pnl_ProgSet.Visible = true;
+			pnl_ProgSet.Enabled = true;
+			btn_progSet.Enabled = false;
+			btn_progSet.BackColor = Color.Gold;
+			lstProgSet_show();
+			pnl_home.Visible = false;
+			pnl_home.Enabled = false;
+			btn_home.Enabled = true;
+			btn_home.BackColor = Color.LightBlue;
+			pnl_utility.Visible = false;
+			pnl_utility.Enabled = false;
+			btn_utility.Enabled = true;
+			btn_utility.BackColor = Color.LightBlue;
+			pnl_factory.Visible = false;
+			pnl_factory.Enabled = false;
+			btn_factory.Enabled = true;
+			btn_factory.BackColor = Color.MidnightBlue;
+		}
+
+		private void PgUtil_show()
+		{
+			pnl_utility.Visible = true;
+			pnl_utility.Enabled = true;
+			btn_utility.Enabled = false;
+			btn_utility.BackColor = Color.Gold;
+			pnl_ProgSet.Visible = false;
+			pnl_ProgSet.Enabled = false;
+			btn_progSet.Enabled = true;
+			btn_progSet.BackColor = Color.LightBlue;
+			pnl_home.Visible = false;
+			pnl_home.Enabled = false;
+			btn_home.Enabled = true;
+			btn_home.BackColor = Color.LightBlue;
+			pnl_factory.Visible = false;
+			pnl_factory.Enabled = false;
+			btn_factory.Enabled = true;
+			btn_factory.BackColor = Color.MidnightBlue;
+		}
+
+		private void PgFactory_show()
+		{
+			pnl_factory.Visible = true;
+			pnl_factory.Enabled = true;
+			btn_factory.Enabled = false;
+			btn_factory.BackColor = Color.Gold;
+			pnl_utility.Visible = false;
+			pnl_utility.Enabled = false;
+			btn_utility.Enabled = true;
+			btn_utility.BackColor = Color.LightBlue;
+			pnl_ProgSet.Visible = false;
+			pnl_ProgSet.Enabled = false;
+			btn_progSet.Enabled = true;
+			btn_progSet.BackColor = Color.LightBlue;
+			pnl_home.Visible = false;
+			pnl_home.Enabled = false;
+			btn_home.Enabled = true;
+			btn_home.BackColor = Color.LightBlue;
+		}
+
+		private void factory_show()
+		{
+			btn_factory.Visible = true;
+			lbl_rowFactory.Visible = true;
+		}
+
+		private void factory_hide()
+		{
+			btn_factory.Visible = false;
+			lbl_rowFactory.Visible = false;
+		}
+
+		private void test1_show()
+		{
+			pnl_test1.Visible = true;
+			pnl_test2.Visible = false;
+			pnl_test3.Visible = false;
+			pnl_test4.Visible = false;
+		}
+
+		private void test2_show()
+		{
+			pnl_test2.Visible = true;
+			pnl_test1.Visible = false;
+			pnl_test3.Visible = false;
+			pnl_test4.Visible = false;
+		}
+
+		private void test3_show()
+		{
+			pnl_test3.Visible = true;
+			pnl_test1.Visible = false;
+			pnl_test2.Visible = false;
+			pnl_test4.Visible = false;
+		}
+
+		private void test4_show()
+		{
+			pnl_test4.Visible = true;
+			pnl_test1.Visible = false;
+			pnl_test2.Visible = false;
+			pnl_test3.Visible = false;
+		}
+
+		private void ComConnect_show()
+		{
+			ms_connect.Enabled = false;
+			ms_disconnect.Enabled = true;
+			lbl_connect.Visible = true;
+			tbc_factory.Enabled = true;
+		}
+
+		private void ComDisconn_show()
+		{
+			ms_connect.Enabled = true;
+			ms_disconnect.Enabled = false;
+			lbl_connect.Visible = false;
+			tbc_factory.Enabled = false;
+		}
+
+		private void lstProgSet_show()
+		{
+			ls_progSet.Visible = true;
+			ls_progSet.Enabled = true;
+			pnl_ctrProgSet.Visible = true;
+			pnl_ctrProgSet.Enabled = true;
+			ls_channel.Visible = true;
+			ls_progChannel.Visible = false;
+			ls_progChannel.Enabled = false;
+			pnl_ctrProgChn.Visible = false;
+			pnl_ctrProgChn.Enabled = false;
+		}
+
+		private void lstProgChn_show()
+		{
+			ls_progChannel.Visible = true;
+			ls_progChannel.Enabled = true;
+			pnl_ctrProgChn.Visible = true;
+			pnl_ctrProgChn.Enabled = true;
+			ls_progSet.Visible = false;
+			ls_progSet.Enabled = false;
+			pnl_ctrProgSet.Visible = false;
+			pnl_ctrProgSet.Enabled = false;
+			ls_channel.Visible = false;
+			fl_dispChannel = true;
+		}
+
+		private void show_idChnProg()
+		{
+			try
+			{
+				lbl_chnLsChn.Text = "Channel : " + ls_channel.FocusedItem.SubItems[0].Text;
+			}
+			catch
+			{
+			}
+			string text;
+			if ((text = cmb_programSel.Text) != null)
+			{
+				if (text == CASE_PROGRAM1)
+				{
+					lbl_ProglsChn.Text = "Program : 1";
+				}
+				else if (text == CASE_PROGRAM2)
+				{
+					lbl_ProglsChn.Text = "Program : 2";
+				}
+				else if (text == CASE_PROGRAM3)
+				{
+					lbl_ProglsChn.Text = "Program : 3";
+				}
+				else if (text == CASE_PROGRAM4)
+				{
+					lbl_ProglsChn.Text = "Program : 4";
+				}
+			}
+		}
+
+		private void dfltPass_show()
+		{
+			passwordTT = "1234";
+			tb_utilPass.Text = "1234";
+			tb_utilPass.Enabled = false;
+			btn_utilChngPass.Enabled = false;
+			btn_utilOkPass.Enabled = false;
+		}
+
+		private void dfltPass_hide()
+		{
+			btn_utilChngPass.Enabled = true;
+			btn_utilOkPass.Enabled = true;
+			fl_dfltPass = true;
+			btn_utilChngPass.Text = "Change";
+			btn_utilOkPass.Enabled = false;
+		}
+
+		private void setClock_enable()
+		{
+			pnl_setClock.Enabled = true;
+		}
+
+		private void setClock_disable()
+		{
+			pnl_setClock.Enabled = false;
+		}
+
+		private void progSendCom_show(string text)
+		{
+			pgb_sendCom.Visible = true;
+			pgb_sendCom.Value = 0;
+			lb_warnSendCom.Visible = true;
+			lb_progSend.Visible = true;
+			lb_progSend.Text = text;
+			fl_progSendCOm = true;
+		}
+
+		private void progSendCom_hide()
+		{
+			pgb_sendCom.Visible = false;
+			pgb_sendCom.Value = 0;
+			lb_warnSendCom.Visible = false;
+			lb_progSend.Visible = false;
+			lb_progSend.Text = "-";
+			fl_progSendCOm = false;
+			fl_memCh0 = false;
+		}
+
+		private void progSendCom_run(int value)
+		{
+			if (fl_progSendCOm)
+			{
+				pgb_sendCom.Value = value;
+				if (pgb_sendCom.Value >= 100)
+				{
+					pgb_sendCom.Value = 100;
+				}
+			}
+		}
+
+		private void changeColor_gbSync()
+		{
+			if (fl_syncTimePc)
+			{
+				lbl_syncPc.Visible = true;
+				if (lbl_syncDtTime.BackColor == Color.Cornsilk)
+				{
+					lbl_syncDtTime.BackColor = Color.LightGreen;
+					lbl_syncDtTime2.BackColor = Color.LightGreen;
+				}
+				else if (lbl_syncDtTime.BackColor == Color.LightGreen)
+				{
+					lbl_syncDtTime.BackColor = Color.Cornsilk;
+					lbl_syncDtTime2.BackColor = Color.Cornsilk;
+				}
+			}
+			else
+			{
+				lbl_syncDtTime.BackColor = Color.Cornsilk;
+				lbl_syncDtTime2.BackColor = Color.Cornsilk;
+				lbl_syncPc.Visible = false;
+			}
+		}
+
+		private void progTestCom_run(char type, int value)
+		{
+			if (type == '\u0001')
+			{
+				pgb_ts4Write.Value = value;
+				if (pgb_ts4Write.Value >= 100)
+				{
+					pgb_ts4Write.Value = 100;
+				}
+			}
+			else if (type == '\0')
+			{
+				pgb_ts4Read.Value = value;
+				if (pgb_ts4Read.Value >= 100)
+				{
+					pgb_ts4Read.Value = 100;
+				}
+			}
+			else if (type == '\u0002')
+			{
+				pgb_ts4Verify.Value = value;
+				if (pgb_ts4Verify.Value >= 100)
+				{
+					pgb_ts4Verify.Value = 100;
+				}
+			}
+		}
+
+		private void load_lstProgSet(byte val)
+		{
+			int num = 0;
+			int num2 = 0;
+			int num3 = 0;
+			string text = "";
+			string text2 = "";
+			switch (val)
+			{
+			case 1:
+				num3 = 50;
+				break;
+			case 2:
+				num3 = 50;
+				break;
+			case 3:
+				num3 = 50;
+				break;
+			case 4:
+				num3 = 50;
+				break;
+			case 5:
+				num3 = 50;
+				break;
+			}
+			int num4;
+			for (num4 = 0; num4 < 144; num4++)
+			{
+				try
+				{
+					ls_progSet.Columns.RemoveAt(0);
+				}
+				catch
+				{
+					break;
+				}
+			}
+			for (num4 = 0; num4 < int_progColumn; num4++)
+			{
+				try
+				{
+					if (num < 10)
+					{
+						text = "0" + num;
+					}
+					else
+					{
+						text = num.ToString();
+					}
+					if (num2 < 10)
+					{
+						text2 = "0" + num2;
+					}
+					else
+					{
+						text2 = num2.ToString();
+					}
+					ls_progSet.Columns.Add(text + ":" + text2, num3, HorizontalAlignment.Left);
+				}
+				catch
+				{
+					break;
+				}
+				if (byte_difTime == 1)
+				{
+					num2 += int_progAdd;
+					if (num2 > 59)
+					{
+						num2 = 0;
+						num++;
+					}
+				}
+				else if (byte_difTime == 2)
+				{
+					num2 = 0;
+					num += int_progAdd;
+				}
+			}
+		}
+
+		private void btn_factory_Click(object sender, EventArgs e)
+		{
+			PgFactory_show();
+			test1_show();
+		}
+
+		private void btn_test1_Click(object sender, EventArgs e)
+		{
+			test1_show();
+		}
+
+		private void btn_test2_Click(object sender, EventArgs e)
+		{
+			test2_show();
+		}
+
+		private void btn_test3_Click(object sender, EventArgs e)
+		{
+			test3_show();
+		}
+
+		private void btn_test4_Click(object sender, EventArgs e)
+		{
+			test4_show();
+		}
+
+		private void btn_ts1Version_Click(object sender, EventArgs e)
+		{
+			if (fl_comConnect)
+			{
+				try
+				{
+					comLine.Write("TSVERS\r\n");
+				}
+				catch
+				{
+				}
+			}
+			else
+			{
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void btn_ts1i2cEeprom_Click(object sender, EventArgs e)
+		{
+			if (fl_comConnect)
+			{
+				try
+				{
+					comLine.Write("TSEEPR\r\n");
+				}
+				catch
+				{
+				}
+			}
+			else
+			{
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void rdb_tChO_chAll_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_chAll.Checked)
+			{
+				channelOut_test[0] = '\u0002';
+				channelOut_test[1] = '\u0002';
+				channelOut_test[2] = '\u0002';
+				channelOut_test[3] = '\u0002';
+				channelOut_test[4] = '\u0002';
+				channelOut_test[5] = '\u0002';
+				channelOut_test[6] = '\u0002';
+				channelOut_test[7] = '\u0002';
+				test_Cout();
+			}
+		}
+
+		private void rdb_tChO_chOff_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_chOff.Checked)
+			{
+				channelOut_test[0] = '\u0001';
+				channelOut_test[1] = '\u0001';
+				channelOut_test[2] = '\u0001';
+				channelOut_test[3] = '\u0001';
+				channelOut_test[4] = '\u0001';
+				channelOut_test[5] = '\u0001';
+				channelOut_test[6] = '\u0001';
+				channelOut_test[7] = '\u0001';
+				test_Cout();
+			}
+		}
+
+		private void rdb_tChO_ch1_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_ch1.Checked)
+			{
+				resetchnOut_test();
+				channelOut_test[0] = '\u0002';
+				test_Cout();
+			}
+		}
+
+		private void rdb_tChO_ch2_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_ch2.Checked)
+			{
+				resetchnOut_test();
+				channelOut_test[1] = '\u0002';
+				test_Cout();
+			}
+		}
+
+		private void rdb_tChO_ch3_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_ch3.Checked)
+			{
+				resetchnOut_test();
+				channelOut_test[2] = '\u0002';
+				test_Cout();
+			}
+		}
+
+		private void rdb_tChO_ch4_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_ch4.Checked)
+			{
+				resetchnOut_test();
+				channelOut_test[3] = '\u0002';
+				test_Cout();
+			}
+		}
+
+		private void rdb_tChO_ch5_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_ch5.Checked)
+			{
+				resetchnOut_test();
+				channelOut_test[4] = '\u0002';
+				test_Cout();
+			}
+		}
+
+		private void rdb_tChO_ch6_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_ch6.Checked)
+			{
+				resetchnOut_test();
+				channelOut_test[5] = '\u0002';
+				test_Cout();
+			}
+		}
+
+		private void rdb_tChO_ch7_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_ch7.Checked)
+			{
+				resetchnOut_test();
+				channelOut_test[6] = '\u0002';
+				test_Cout();
+			}
+		}
+	}
+}
