@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
 using System.IO.Ports;
 using PC_TT_208_AS.Page;
@@ -107,10 +109,15 @@ namespace PC_TT_208_AS
         bool fl_dfltPass = true;
         string passwordTT = "1234";
 
-        public Form_Main()
-        {
-            InitializeComponent();
-        }
+        // data file: its items in the order saveFile writes them
+        string[] name_file = { READCMD_CHNOUT, READCMD_STATUS, READCMD_MASTER, READCMD_PASSW, READCMD_DESC1, READCMD_DESC2, READCMD_DESC3, READCMD_DESC4,
+            READCMD_PR1CH1, READCMD_PR1CH2, READCMD_PR1CH3, READCMD_PR1CH4, READCMD_PR1CH5, READCMD_PR1CH6, READCMD_PR1CH7, READCMD_PR1CH8,
+            READCMD_PR2CH1, READCMD_PR2CH2, READCMD_PR2CH3, READCMD_PR2CH4, READCMD_PR2CH5, READCMD_PR2CH6, READCMD_PR2CH7, READCMD_PR2CH8,
+            READCMD_PR3CH1, READCMD_PR3CH2, READCMD_PR3CH3, READCMD_PR3CH4, READCMD_PR3CH5, READCMD_PR3CH6, READCMD_PR3CH7, READCMD_PR3CH8,
+            READCMD_PR4CH1, READCMD_PR4CH2, READCMD_PR4CH3, READCMD_PR4CH4, READCMD_PR4CH5, READCMD_PR4CH6, READCMD_PR4CH7, READCMD_PR4CH8 };
+
+        // event setting: the steps that Copy keeps
+        string[] str_progCpy = new string[80];
 
         private void Form_Main_Load(object sender, EventArgs e)
         {
@@ -170,9 +177,10 @@ namespace PC_TT_208_AS
 
             if (result == DialogResult.Yes)
             {
+                fl_newFile = true;
                 sfd_tt208.Filter = "Data Files|*.dat|All Files|*.*";
                 sfd_tt208.ShowDialog();
-                fl_newFile = true;
+                fl_newFile = false;
             }
             else
             {
@@ -224,9 +232,10 @@ namespace PC_TT_208_AS
 
             if (result == DialogResult.Yes)
             {
+                fl_newFile = true;
                 sfd_tt208.Filter = "Data Files|*.dat|All Files|*.*";
                 sfd_tt208.ShowDialog();
-                fl_newFile = true;
+                fl_newFile = false;
                 exit_main();
             }
             else
@@ -1297,6 +1306,464 @@ namespace PC_TT_208_AS
                     break;
             }
             return i;
+        }
+
+        private void btn_lgn_Click(object sender, EventArgs e)
+        {
+            DtBase dtbase = new DtBase();
+            string[] account;
+
+            if ((tb_usrlgn.Text == "") || (tb_passlgn.Text == ""))
+            {
+                MessageBox.Show("Please enter username and password!", "Warning");
+                return;
+            }
+            account = dtbase.login(tb_usrlgn.Text, tb_passlgn.Text);
+            if (account == null)
+            {
+                MessageBox.Show("Wrong username or password!", "Warning");
+                return;
+            }
+            id_adm = account[0];
+            user_adm = account[1];
+            pass_adm = account[2];
+            class_adm = account[3];
+
+            PgMain_show();
+            if (class_adm == "factory")
+            {
+                factory_show();
+            }
+            else
+            {
+                factory_hide();
+            }
+            tmr_main.Enabled = true;
+            tmr_com.Enabled = true;
+        }
+
+        private void btn_clrlgn_Click(object sender, EventArgs e)
+        {
+            tb_usrlgn.Text = "";
+            tb_passlgn.Text = "";
+        }
+
+        private void tb_usrlgn_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                tb_passlgn.Focus();
+            }
+        }
+
+        private void tb_passlgn_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                btn_lgn_Click(sender, e);
+            }
+        }
+
+        private void preset_login()
+        {
+            id_adm = "";
+            user_adm = "";
+            pass_adm = "";
+            class_adm = "";
+            btn_clrlgn_Click(null, null);
+        }
+
+        private void tmr_disable()
+        {
+            tmr_main.Enabled = false;
+            tmr_com.Enabled = false;
+        }
+
+        private string[][] prog_arr()
+        {
+            return new string[][] { prog1Ch1, prog1Ch2, prog1Ch3, prog1Ch4, prog1Ch5, prog1Ch6, prog1Ch7, prog1Ch8,
+                prog2Ch1, prog2Ch2, prog2Ch3, prog2Ch4, prog2Ch5, prog2Ch6, prog2Ch7, prog2Ch8,
+                prog3Ch1, prog3Ch2, prog3Ch3, prog3Ch4, prog3Ch5, prog3Ch6, prog3Ch7, prog3Ch8,
+                prog4Ch1, prog4Ch2, prog4Ch3, prog4Ch4, prog4Ch5, prog4Ch6, prog4Ch7, prog4Ch8 };
+        }
+
+        private string free_step(char ch, int idx)
+        {
+            return new string(new char[] { ch, (char)idx, '\0', '\0', '\0', MSG_NONE, '\0', LEVEL_PULSE, '\0', '\0' });
+        }
+
+        private void preset_memTemp()
+        {
+            string[][] arr = prog_arr();
+            string[][] test = { test1Ch1, test1Ch2, test1Ch3, test1Ch4, test1Ch5, test1Ch6, test1Ch7, test1Ch8 };
+
+            for (int idx = 0; idx < arr.Length; idx++)
+            {
+                for (int idx_step = 0; idx_step < CNT_STEP; idx_step++)
+                {
+                    arr[idx][idx_step] = free_step((char)(CASE_CHANNEL1 + (idx % CNT_CHANNEL)), idx_step);
+                    if (idx < CNT_CHANNEL)
+                    {
+                        test[idx][idx_step] = arr[idx][idx_step];
+                    }
+                }
+            }
+        }
+
+        private void newFile()
+        {
+            preset_memTemp();
+            channelOut_reset();
+            statTT_mem = STAT_MASTER;
+            masterClk_mem = MASTER_TT;
+            passwordTT = "1234";
+            describ_prog1 = "Weekdays";
+            describ_prog2 = "Weekdays";
+            describ_prog3 = "Weekdays";
+            describ_prog4 = "Weekdays";
+            cmb_homProg.Text = CASE_PROGRAM1;
+            dir_temp = "";
+            show_file();
+        }
+
+        // the pages show what the program keeps
+        private void show_file()
+        {
+            show_chnOut();
+            (statTT_mem == STAT_SLAVE ? rdb_slaveTT : rdb_masterTT).Checked = true;
+            (masterClk_mem == MASTER_EXT ? rdb_clockExt : (masterClk_mem == MASTER_PC ? rdb_clockPC : rdb_clockTT)).Checked = true;
+            cb_dfltPass.Checked = (passwordTT == "1234");
+            tb_utilPass.Text = passwordTT;
+            cmb_programSel_SelectedIndexChanged(null, null);
+            if (fl_dispChannel == true)
+            {
+                modify_channel();
+            }
+        }
+
+        private void saveFile()
+        {
+            string data = "";
+            string[] values = { new string(channelOut_mem), statTT_mem.ToString(), masterClk_mem.ToString(), passwordTT, describ_prog1, describ_prog2, describ_prog3, describ_prog4 };
+
+            if (dir_temp == "")
+            {
+                sfd_tt208.Filter = "Data Files|*.dat|All Files|*.*";
+                sfd_tt208.ShowDialog();
+                return;
+            }
+            for (int idx = 0; idx < name_file.Length; idx++)
+            {
+                data += name_file[idx] + "=" + (idx < values.Length ? values[idx] : string.Concat(prog_arr()[idx - values.Length])) + "\r\n";
+            }
+            File.WriteAllText(dir_temp, data);
+        }
+
+        private void sfd_tt208_FileOk(object sender, CancelEventArgs e)
+        {
+            dir_temp = sfd_tt208.FileName;
+            saveFile();
+            if (fl_newFile == true)
+            {
+                newFile();
+            }
+        }
+
+        private void ofd_tt208_FileOk(object sender, CancelEventArgs e)
+        {
+            string[] values = new string[name_file.Length];
+            int[] len_file = { 8, 1, 1, 4 };
+            int pos = 0;
+
+            try
+            {
+                if (new FileInfo(ofd_tt208.FileName).Length > SIZE_READFILE)
+                {
+                    throw new Exception();
+                }
+                readData = File.ReadAllText(ofd_tt208.FileName);
+                for (int idx = 0; idx < name_file.Length; idx++)
+                {
+                    if (string.CompareOrdinal(readData, pos, name_file[idx] + "=", 0, name_file[idx].Length + 1) != 0)
+                    {
+                        throw new Exception();
+                    }
+                    pos += name_file[idx].Length + 1;
+                    int len = (idx < len_file.Length) ? len_file[idx] : ((idx < 8) ? readData.IndexOf("\r\n", pos, StringComparison.Ordinal) - pos : CNT_STEP * CNT_MEMSTEP);
+                    values[idx] = readData.Substring(pos, len);
+                    pos += len + 2;
+                }
+            }
+            catch
+            {
+                MessageBox.Show("This is not a TT-208 data file!", "Warning");
+                return;
+            }
+
+            channelOut_mem = values[0].ToCharArray();
+            statTT_mem = values[1][0];
+            masterClk_mem = values[2][0];
+            passwordTT = values[3];
+            describ_prog1 = values[4];
+            describ_prog2 = values[5];
+            describ_prog3 = values[6];
+            describ_prog4 = values[7];
+            for (int idx = 8; idx < name_file.Length; idx++)
+            {
+                for (int idx_step = 0; idx_step < CNT_STEP; idx_step++)
+                {
+                    prog_arr()[idx - 8][idx_step] = values[idx].Substring(idx_step * CNT_MEMSTEP, CNT_MEMSTEP);
+                }
+            }
+            dir_temp = ofd_tt208.FileName;
+            show_file();
+        }
+
+        private void export2xls()
+        {
+            SaveFileDialog sfd_xls = new SaveFileDialog();
+
+            sfd_xls.Filter = "Excel Files|*.xls|All Files|*.*";
+            if (sfd_xls.ShowDialog() == DialogResult.OK)
+            {
+                write_xls(sfd_xls.FileName);
+            }
+        }
+
+        private void write_xls(string path)
+        {
+            Excel.Application app_xls = new Excel.Application();
+            Excel.Workbook book_xls = app_xls.Workbooks.Add();
+            Excel.Worksheet sheet_xls = (Excel.Worksheet)book_xls.ActiveSheet;
+            string[] describ = { describ_prog1, describ_prog2, describ_prog3, describ_prog4 };
+            string[][] arr = prog_arr();
+            int row = 1;
+
+            sheet_xls.Cells[row, 1] = "Program";
+            sheet_xls.Cells[row, 2] = "Channel";
+            for (int idx_col = 0; idx_col < ls_progChannel.Columns.Count; idx_col++)
+            {
+                sheet_xls.Cells[row, idx_col + 3] = ls_progChannel.Columns[idx_col].Text;
+            }
+            for (int idx = 0; idx < arr.Length; idx++)
+            {
+                if (idx % CNT_CHANNEL == 0)
+                {
+                    row++;
+                    sheet_xls.Cells[row, 1] = cmb_programSel.Items[idx / CNT_CHANNEL];
+                    sheet_xls.Cells[row, 2] = describ[idx / CNT_CHANNEL];
+                }
+                for (int idx_step = 0; idx_step < CNT_STEP; idx_step++)
+                {
+                    if (arr[idx][idx_step][IDXMEM_STATUS] == 1)
+                    {
+                        string[] cells = step_cells(arr[idx][idx_step]);
+
+                        row++;
+                        sheet_xls.Cells[row, 1] = (idx / CNT_CHANNEL) + 1;
+                        sheet_xls.Cells[row, 2] = (idx % CNT_CHANNEL) + 1;
+                        for (int idx_col = 0; idx_col < cells.Length; idx_col++)
+                        {
+                            sheet_xls.Cells[row, idx_col + 3] = cells[idx_col];
+                        }
+                    }
+                }
+            }
+            book_xls.SaveAs(path);
+            book_xls.Close();
+            app_xls.Quit();
+        }
+
+        // a step as the cells of ls_progChannel; a free step shows its number only
+        private string[] step_cells(string step)
+        {
+            string[] cells = { (step[IDXMEM_MEMORY] + 1).ToString(), "", "", "", "", "", "", "", "", "", "", "" };
+
+            if (step[IDXMEM_STATUS] == 1)
+            {
+                for (int idx = 0; idx < 7; idx++)
+                {
+                    if ((step[IDXMEM_DAYOFWEEK] & (PROGRAM_SUNDAY >> idx)) != 0)
+                    {
+                        cells[INDEX_COLSUNDAY + idx] = "X";
+                    }
+                }
+                cells[INDEX_COLSTARTTM] = ((int)step[IDXMEM_HOURSTR]).ToString("X2") + ":" + ((int)step[IDXMEM_MINSTR]).ToString("X2");
+                if (step[IDXMEM_LEVELOUT] == LEVEL_ON)
+                {
+                    cells[INDEX_COLENDTM] = ((int)step[IDXMEM_HOUREND]).ToString("X2") + ":" + ((int)step[IDXMEM_MINEND]).ToString("X2");
+                }
+                cells[INDEX_COLMSG] = (step[IDXMEM_MESSAGE] == MSG_WESTMINSTER) ? CASE_MSGWEST : CASE_MSGNONE;
+                cells[INDEX_COLLEVEL] = (step[IDXMEM_LEVELOUT] == LEVEL_ON) ? CASE_LVON : CASE_LVLPULSE;
+            }
+            return cells;
+        }
+
+        private void modify_channel()
+        {
+            chn_select = ls_channel.Items[idx_progSet].Text;
+            cpy2temp(char_progSel, chn_select[0]);
+            lstProgChn_show();
+
+            ls_progChannel.Items.Clear();
+            for (int idx = 0; idx < CNT_STEP; idx++)
+            {
+                ls_progChannel.Items.Add(new ListViewItem(step_cells(str_progArr[idx])));
+            }
+        }
+
+        // keeps an edited step where it doesn't clash with the channel's other steps
+        private void keep_step(int idx, char[] step)
+        {
+            string[] cells;
+
+            idx_lstChnEdit = idx;
+            if ((step[IDXMEM_STATUS] == 1) && (check_timeDay(step[IDXMEM_HOURSTR], step[IDXMEM_MINSTR], step[IDXMEM_HOUREND], step[IDXMEM_MINEND], step[IDXMEM_DAYOFWEEK], step[IDXMEM_LEVELOUT]) == false))
+            {
+                MessageBox.Show("The step clashes with another step of this channel!", "Warning");
+                return;
+            }
+            str_progArr[idx] = new string(step);
+            save2temp(char_progSel, chn_select[0]);
+
+            cells = step_cells(str_progArr[idx]);
+            for (int idx_col = 0; idx_col < cells.Length; idx_col++)
+            {
+                ls_progChannel.Items[idx].SubItems[idx_col].Text = cells[idx_col];
+            }
+        }
+
+        // the column of ls_progChannel under the mouse; idx_lstChnEdit is its step
+        private int col_lstProgChn(MouseEventArgs e)
+        {
+            ListViewHitTestInfo hit = ls_progChannel.HitTest(e.Location);
+
+            if ((hit.Item == null) || (hit.SubItem == null))
+            {
+                return -1;
+            }
+            idx_lstChnEdit = hit.Item.Index;
+            return hit.Item.SubItems.IndexOf(hit.SubItem);
+        }
+
+        private void ls_progChannel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ls_progChannel.SelectedIndices.Count > 0)
+            {
+                idx_lstChnEdit = ls_progChannel.SelectedIndices[0];
+            }
+        }
+
+        private void ls_progChannel_MouseClick(object sender, MouseEventArgs e)
+        {
+            int idx_col = col_lstProgChn(e);
+            char[] step = str_progArr[idx_lstChnEdit].ToCharArray();
+
+            if ((idx_col >= INDEX_COLSUNDAY) && (idx_col <= INDEX_COLSATURDAY))
+            {
+                step[IDXMEM_DAYOFWEEK] ^= (char)(PROGRAM_SUNDAY >> (idx_col - INDEX_COLSUNDAY));
+            }
+            else if (idx_col == INDEX_COLMSG)
+            {
+                step[IDXMEM_MESSAGE] = (step[IDXMEM_MESSAGE] == MSG_WESTMINSTER) ? MSG_NONE : MSG_WESTMINSTER;
+            }
+            else if (idx_col == INDEX_COLLEVEL)
+            {
+                step[IDXMEM_LEVELOUT] = (step[IDXMEM_LEVELOUT] == LEVEL_ON) ? LEVEL_PULSE : LEVEL_ON;
+            }
+            else
+            {
+                return;
+            }
+            step[IDXMEM_STATUS] = (char)1;
+            keep_step(idx_lstChnEdit, step);
+        }
+
+        private void ls_progChannel_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            int idx_col = col_lstProgChn(e);
+            int idx_time = (idx_col == INDEX_COLENDTM) ? IDXMEM_HOUREND : IDXMEM_HOURSTR;
+            Utility utility = new Utility();
+            Set_Time set_time = new Set_Time();
+            char[] step;
+
+            if ((idx_col != INDEX_COLSTARTTM) && ((idx_col != INDEX_COLENDTM) || (str_progArr[idx_lstChnEdit][IDXMEM_LEVELOUT] != LEVEL_ON)))
+            {
+                return;
+            }
+            step = str_progArr[idx_lstChnEdit].ToCharArray();
+            set_time.hour = utility.bcd2int(step[idx_time]);
+            set_time.min = utility.bcd2int(step[idx_time + 1]);
+            set_time.ShowDialog();
+
+            if (set_time.fl_change == true)
+            {
+                step[idx_time] = utility.int2bcd(set_time.hour);
+                step[idx_time + 1] = utility.int2bcd(set_time.min);
+                step[IDXMEM_STATUS] = (char)1;
+                keep_step(idx_lstChnEdit, step);
+            }
+        }
+
+        private void btn_delProgChn_Click(object sender, EventArgs e)
+        {
+            keep_step(idx_lstChnEdit, free_step(chn_select[0], idx_lstChnEdit).ToCharArray());
+        }
+
+        private void btn_cpyProgChn_Click(object sender, EventArgs e)
+        {
+            str_progCpy = (string[])str_progArr.Clone();
+            btn_pasteProgChn.Enabled = true;
+        }
+
+        private void btn_pasteProgChn_Click(object sender, EventArgs e)
+        {
+            for (int idx = 0; idx < CNT_STEP; idx++)
+            {
+                str_progArr[idx] = chn_select + str_progCpy[idx].Substring(1);
+            }
+            save2temp(char_progSel, chn_select[0]);
+            modify_channel();
+        }
+
+        private void btn_bckProgChn_Click(object sender, EventArgs e)
+        {
+            refresh_lstProgChn();
+        }
+
+        // back from a channel's steps to the grid; a step with no day holds the user on the list
+        private void refresh_lstProgChn()
+        {
+            fl_editOk = true;
+            if (fl_dispChannel == true)
+            {
+                for (int idx = 0; idx < CNT_STEP; idx++)
+                {
+                    if ((str_progArr[idx][IDXMEM_STATUS] == 1) && (str_progArr[idx][IDXMEM_DAYOFWEEK] == 0))
+                    {
+                        fl_editOk = false;
+                        MessageBox.Show("Step " + (idx + 1) + " has no day: set its days or delete it.", "Warning");
+                        return;
+                    }
+                }
+                save2temp(char_progSel, chn_select[0]);
+                lstProgSet_show();
+                preset_lstProgram();
+                load_lstProgram();
+                fl_dispChannel = false;
+            }
+        }
+
+        private bool check_timeMid(int val_time, int val_time2, int val_start, int val_end)
+        {
+            for (int idx_cmp = val_time; idx_cmp < val_time2; idx_cmp++)
+            {
+                if ((idx_cmp >= val_start) && (idx_cmp < val_end))
+                {
+                    return false;
+                }
+            }
+            return true;
         }
     }
 }

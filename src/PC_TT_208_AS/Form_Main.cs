@@ -973,5 +973,392 @@ namespace PC_TT_208_AS
 				test_Cout();
 			}
 		}
+
+		private void rdb_tChO_ch8_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tChO_ch8.Checked)
+			{
+				resetchnOut_test();
+				channelOut_test[7] = '\u0002';
+				test_Cout();
+			}
+		}
+
+		private void resetchnOut_test()
+		{
+			for (int num = 0; num < CNT_CHANNEL; num++)
+			{
+				channelOut_test[num] = '\u0001';
+			}
+		}
+
+		private void test_Cout()
+		{
+			send_cmd("TSCOUT" + new string(channelOut_test));
+		}
+
+		private void rdb_tcrt_On_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tcrt_On.Checked) send_cmd("TSCTRL\u0002");
+		}
+
+		private void rdb_tcrt_Off_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tcrt_Off.Checked) send_cmd("TSCTRL\u0001");
+		}
+
+		private void rdb_tSync_Hg_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tSync_Hg.Checked) send_cmd("TSSYNC\u0002");
+		}
+
+		private void rdb_tSync_Lw_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_tSync_Lw.Checked) send_cmd("TSSYNC\u0001");
+		}
+
+		private void btn_ts3West_Click(object sender, EventArgs e)
+		{
+			send_cmd("TSWEST");
+		}
+
+		private void btn_ts3Buzzer_Click(object sender, EventArgs e)
+		{
+			send_cmd("TSBUZZ");
+		}
+
+		private void btn_ts4Start_Click(object sender, EventArgs e)
+		{
+			string[][] test = { test1Ch1, test1Ch2, test1Ch3, test1Ch4, test1Ch5, test1Ch6, test1Ch7, test1Ch8 };
+			Utility utility = new Utility();
+
+			if (fl_comConnect)
+			{
+				// a test pattern of set steps: every day, one each quarter of an hour
+				for (int num = 0; num < CNT_CHANNEL; num++)
+				{
+					for (int num2 = 0; num2 < CNT_STEP; num2++)
+					{
+						test[num][num2] = "" + (char)(CASE_CHANNEL1 + num) + (char)num2 + '\u007F' + utility.int2bcd(num2 / 4) + utility.int2bcd(num2 % 4 * 15)
+							+ MSG_NONE + '\u0001' + LEVEL_PULSE + utility.int2bcd(num2 / 4) + utility.int2bcd(num2 % 4 * 15);
+					}
+				}
+				btn_ts4Reset_Click(sender, e);
+				type_comSend = COMSEND_WR;
+				idx_memIndex = 0;
+				idx_memChannel = 0;
+				idx_memProgram = 0;
+				fl_comHold = false;
+				fl_comTest = true;
+			}
+			else
+			{
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void btn_ts4Stop_Click(object sender, EventArgs e)
+		{
+			fl_comTest = false;
+		}
+
+		private void btn_ts4Reset_Click(object sender, EventArgs e)
+		{
+			pgb_ts4Write.Value = 0;
+			pgb_ts4Read.Value = 0;
+			pgb_ts4Verify.Value = 0;
+			lbl_ts4JdgWr.Text = "-";
+			lbl_ts4JdgRd.Text = "-";
+			lbl_ts4JdgVer.Text = "-";
+		}
+
+		// the factory settings (those of a new file) to the unit, through Upload All
+		private void btn_presetFac_Click(object sender, EventArgs e)
+		{
+			if (fl_comConnect)
+			{
+				newFile();
+				fl_comSendPreset = true;
+				btn_presetFac.Enabled = false;
+				btn_presetFac.BackColor = Color.LightGray;
+				btn_preClear.Enabled = false;
+				btn_preClear.BackColor = Color.LightGray;
+				btn_testNewItem.Enabled = false;
+				btn_testNewItem.BackColor = Color.LightGray;
+			}
+			ms_upAll_Click(sender, e);
+		}
+
+		private void btn_preClear_Click(object sender, EventArgs e)
+		{
+			lbl_preCout.Text = "-";
+			lbl_preStat.Text = "-";
+			lbl_preMclk.Text = "-";
+			lbl_preProgI.Text = "-";
+			lbl_prePass.Text = "-";
+			lbl_preMChn.Text = "-";
+			lbl_presetStat.Visible = false;
+		}
+
+		private void btn_testNewItem_Click(object sender, EventArgs e)
+		{
+			btn_preClear_Click(sender, e);
+			btn_ts4Reset_Click(sender, e);
+			tb_ts1Version.Text = "-";
+			tb_ts1UsbCom.Text = "-";
+			tb_ts1i2cEeprom.Text = "-";
+		}
+
+		private void channelOut_reset()
+		{
+			for (int num = 0; num < CNT_CHANNEL; num++)
+			{
+				channelOut_mem[num] = DEFAULTOUT_NO;
+			}
+			show_chnOut();
+		}
+
+		private void show_chnOut()
+		{
+			RadioButton[] rdb_noCh = { rdb_noCh1, rdb_noCh2, rdb_noCh3, rdb_noCh4, rdb_noCh5, rdb_noCh6, rdb_noCh7, rdb_noCh8 };
+			RadioButton[] rdb_ncCh = { rdb_ncCh1, rdb_ncCh2, rdb_ncCh3, rdb_ncCh4, rdb_ncCh5, rdb_ncCh6, rdb_ncCh7, rdb_ncCh8 };
+
+			for (int num = 0; num < CNT_CHANNEL; num++)
+			{
+				((channelOut_mem[num] == DEFAULTOUT_NC) ? rdb_ncCh[num] : rdb_noCh[num]).Checked = true;
+			}
+		}
+
+		private void rdb_noCh1_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_noCh1.Checked) channelOut_mem[OUT_CHN1] = DEFAULTOUT_NO;
+		}
+
+		private void rdb_ncCh1_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_ncCh1.Checked) channelOut_mem[OUT_CHN1] = DEFAULTOUT_NC;
+		}
+
+		private void rdb_noCh2_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_noCh2.Checked) channelOut_mem[OUT_CHN2] = DEFAULTOUT_NO;
+		}
+
+		private void rdb_ncCh2_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_ncCh2.Checked) channelOut_mem[OUT_CHN2] = DEFAULTOUT_NC;
+		}
+
+		private void rdb_noCh3_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_noCh3.Checked) channelOut_mem[OUT_CHN3] = DEFAULTOUT_NO;
+		}
+
+		private void rdb_ncCh3_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_ncCh3.Checked) channelOut_mem[OUT_CHN3] = DEFAULTOUT_NC;
+		}
+
+		private void rdb_noCh4_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_noCh4.Checked) channelOut_mem[OUT_CHN4] = DEFAULTOUT_NO;
+		}
+
+		private void rdb_ncCh4_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_ncCh4.Checked) channelOut_mem[OUT_CHN4] = DEFAULTOUT_NC;
+		}
+
+		private void rdb_noCh5_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_noCh5.Checked) channelOut_mem[OUT_CHN5] = DEFAULTOUT_NO;
+		}
+
+		private void rdb_ncCh5_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_ncCh5.Checked) channelOut_mem[OUT_CHN5] = DEFAULTOUT_NC;
+		}
+
+		private void rdb_noCh6_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_noCh6.Checked) channelOut_mem[OUT_CHN6] = DEFAULTOUT_NO;
+		}
+
+		private void rdb_ncCh6_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_ncCh6.Checked) channelOut_mem[OUT_CHN6] = DEFAULTOUT_NC;
+		}
+
+		private void rdb_noCh7_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_noCh7.Checked) channelOut_mem[OUT_CHN7] = DEFAULTOUT_NO;
+		}
+
+		private void rdb_ncCh7_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_ncCh7.Checked) channelOut_mem[OUT_CHN7] = DEFAULTOUT_NC;
+		}
+
+		private void rdb_noCh8_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_noCh8.Checked) channelOut_mem[OUT_CHN8] = DEFAULTOUT_NO;
+		}
+
+		private void rdb_ncCh8_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_ncCh8.Checked) channelOut_mem[OUT_CHN8] = DEFAULTOUT_NC;
+		}
+
+		private void rdb_masterTT_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_masterTT.Checked) statTT_mem = STAT_MASTER;
+		}
+
+		private void rdb_slaveTT_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_slaveTT.Checked) statTT_mem = STAT_SLAVE;
+		}
+
+		private void rdb_clockTT_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_clockTT.Checked) masterClk_mem = MASTER_TT;
+		}
+
+		private void rdb_clockExt_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_clockExt.Checked) masterClk_mem = MASTER_EXT;
+		}
+
+		private void rdb_clockPC_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_clockPC.Checked) masterClk_mem = MASTER_PC;
+		}
+
+		private void cb_dfltPass_CheckedChanged(object sender, EventArgs e)
+		{
+			if (cb_dfltPass.Checked)
+			{
+				dfltPass_show();
+			}
+			else
+			{
+				dfltPass_hide();
+			}
+		}
+
+		// Change starts editing the unit password; pressed again it cancels
+		private void btn_utilChngPass_Click(object sender, EventArgs e)
+		{
+			if (fl_dfltPass)
+			{
+				fl_dfltPass = false;
+				tb_utilPass.Enabled = true;
+				btn_utilOkPass.Enabled = true;
+				btn_utilChngPass.Text = "Cancel";
+			}
+			else
+			{
+				tb_utilPass.Text = passwordTT;
+				tb_utilPass.Enabled = false;
+				dfltPass_hide();
+			}
+		}
+
+		private void btn_utilOkPass_Click(object sender, EventArgs e)
+		{
+			if (System.Text.RegularExpressions.Regex.IsMatch(tb_utilPass.Text, "^[0-9]{4}$"))
+			{
+				passwordTT = tb_utilPass.Text;
+				tb_utilPass.Enabled = false;
+				dfltPass_hide();
+			}
+			else
+			{
+				MessageBox.Show("Numeric only, 4 digit", "Warning");
+			}
+		}
+
+		private void tb_utilPass_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				btn_utilOkPass_Click(sender, e);
+			}
+		}
+
+		private void rdb_setClockYes_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_setClockYes.Checked) setClock_enable();
+		}
+
+		private void rdb_setClockNo_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_setClockNo.Checked) setClock_disable();
+		}
+
+		private void rdb_srcPC_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_srcPC.Checked) fl_followTimePc = true;
+		}
+
+		private void rdb_srcManual_CheckedChanged(object sender, EventArgs e)
+		{
+			if (rdb_srcManual.Checked) fl_followTimePc = false;
+		}
+
+		private void btn_homSetClock_Click(object sender, EventArgs e)
+		{
+			send_cmd(cmd_comWr[IDX_CURTIME] + param_comWr(IDX_CURTIME));
+		}
+
+		private void btn_homSync_Click(object sender, EventArgs e)
+		{
+			if (fl_comConnect)
+			{
+				fl_syncTimePc = !fl_syncTimePc;
+				btn_homSync.Text = fl_syncTimePc ? "Sync ON" : "Sync OFF";
+				if (fl_syncTimePc)
+				{
+					send_cmd(cmd_comWr[IDX_CURTIME] + param_time(DateTime.Now));
+				}
+				changeColor_gbSync();
+			}
+			else
+			{
+				MessageBox.Show("Please connect to TT-208 first!", "Warning");
+			}
+		}
+
+		private void btn_homProg_Click(object sender, EventArgs e)
+		{
+			send_cmd(cmd_comWr[IDX_PROGTT] + param_comWr(IDX_PROGTT));
+		}
+
+		private void cmb_manualMsg_SelectedValueChanged(object sender, EventArgs e)
+		{
+			playOn_mem[PLAYON_MESSAGE] = (cmb_manualMsg.Text == CASE_MSGWEST) ? MSG_WESTMINSTER : MSG_NONE;
+		}
+
+		private void cmb_manualOut_SelectedValueChanged(object sender, EventArgs e)
+		{
+			playOn_mem[PLAYON_OUTPUT] = (cmb_manualOut.Text == CASE_LVON) ? LEVEL_ON : LEVEL_PULSE;
+			lbl_lenghtMan.Visible = (playOn_mem[PLAYON_OUTPUT] == LEVEL_ON);
+			num_manualLenght.Visible = (playOn_mem[PLAYON_OUTPUT] == LEVEL_ON);
+			lbl_lengthMin.Visible = (playOn_mem[PLAYON_OUTPUT] == LEVEL_ON);
+		}
+
+		private void btn_manualPlay_Click(object sender, EventArgs e)
+		{
+			cmb_manualMsg_SelectedValueChanged(sender, e);
+			cmb_manualOut_SelectedValueChanged(sender, e);
+			playOn_mem[PLAYON_CHANNEL] = (char)num_manualCh.Value;
+			playOn_mem[PLAYON_LENGHT] = (char)num_manualLenght.Value;
+			send_cmd("PLAYON" + new string(playOn_mem));
+		}
+
+		private void btn_manualStop_Click(object sender, EventArgs e)
+		{
+			send_cmd("PLAYOF");
+		}
 	}
 }

@@ -217,9 +217,6 @@ namespace PC_TT_208_AS
         const char MASTER_EXT = '\u0001';
         const char MASTER_PC = '\u0002';
 
-        //communication
-        SerialPort DebugPort = new SerialPort();
-
         //member
         bool   fl_comConnect;
         string[] ports;
@@ -301,258 +298,6 @@ namespace PC_TT_208_AS
         char   char_progSel;
         int    idx_progSet;
         char   masterClk_mem;
-
-        //controls
-        IContainer components;
-        Panel pnl_login;
-        Label label1;
-        Button btn_lgn;
-        TextBox tb_passlgn;
-        TextBox tb_usrlgn;
-        Label label3;
-        Label label2;
-        Button btn_clrlgn;
-        MenuStrip ms_progtime;
-        ToolStripMenuItem fileToolStripMenuItem;
-        ToolStripMenuItem ms_open;
-        ToolStripMenuItem ms_save;
-        ToolStripMenuItem ms_saveas;
-        ToolStripMenuItem ms_changePass;
-        ToolStripMenuItem ms_exit;
-        ToolStripMenuItem communicationToolStripMenuItem;
-        ToolStripMenuItem ms_connect;
-        ToolStripMenuItem ms_disconnect;
-        ToolStripMenuItem ms_upload;
-        ToolStripMenuItem ms_download;
-        ToolStripMenuItem helpToolStripMenuItem;
-        ToolStripMenuItem ms_versioon;
-        System.Windows.Forms.Timer tmr_main;
-        SerialPort comLine;
-        PictureBox pictureBox1;
-        Panel pnl_main;
-        Panel pnl_ProgSet;
-        Panel pnl_ctrProgSet;
-        ComboBox cmb_weekDay;
-        RadioButton rdb_10min;
-        Label label24;
-        ComboBox cmb_programSel;
-        RadioButton rdb_30min;
-        Label label23;
-        Button btn_mdfProgSet;
-        RadioButton rdb_6hour;
-        RadioButton rdb_4hour;
-        RadioButton rdb_1hour;
-        ListView ls_progChannel;
-        ColumnHeader columnHeader1;
-        ColumnHeader columnHeader2;
-        ColumnHeader columnHeader3;
-        ColumnHeader columnHeader4;
-        ColumnHeader columnHeader5;
-        ColumnHeader columnHeader6;
-        ColumnHeader columnHeader7;
-        ColumnHeader columnHeader8;
-        ColumnHeader columnHeader9;
-        ColumnHeader columnHeader10;
-        ColumnHeader columnHeader11;
-        ColumnHeader columnHeader12;
-        Panel pnl_ctrProgChn;
-        Button btn_bckProgChn;
-        Button btn_cpyProgChn;
-        Button btn_delProgChn;
-        Button btn_pasteProgChn;
-        ListView ls_progSet;
-        Label lbl_connect;
-        Label label4;
-        Button btn_home;
-        Panel pnl_home;
-        GroupBox groupBox2;
-        Label label7;
-        Label label14;
-        Label label13;
-        NumericUpDown num_homMin;
-        Label label12;
-        NumericUpDown num_homHour;
-        GroupBox gb_syncPC;
-        Label label6;
-        Button btn_homSync;
-        Button btn_progSet;
-        System.Windows.Forms.Timer tmr_com;
-        Label label26;
-        Button btn_utility;
-        Label label27;
-        Panel pnl_utility;
-        GroupBox groupBox4;
-        RadioButton rdb_clockExt;
-        RadioButton rdb_clockTT;
-        GroupBox groupBox3;
-        RadioButton rdb_masterTT;
-        RadioButton rdb_slaveTT;
-        RadioButton rdb_clockPC;
-        GroupBox groupBox5;
-        RadioButton rdb_noCh1;
-        Label label28;
-        Label label31;
-        Panel panel4;
-        RadioButton rdb_ncCh4;
-        RadioButton rdb_noCh4;
-        Label label30;
-        Panel panel3;
-        RadioButton rdb_ncCh3;
-        RadioButton rdb_noCh3;
-        Label label29;
-        Panel panel2;
-        RadioButton rdb_ncCh2;
-        RadioButton rdb_noCh2;
-        Panel panel1;
-        RadioButton rdb_ncCh1;
-        Panel panel6;
-        RadioButton rdb_ncCh6;
-        RadioButton rdb_noCh6;
-        Panel panel5;
-        RadioButton rdb_ncCh5;
-        RadioButton rdb_noCh5;
-        Label label35;
-        Label label34;
-        Label label33;
-        Label label32;
-        Panel panel8;
-        RadioButton rdb_ncCh8;
-        RadioButton rdb_noCh8;
-        Panel panel7;
-        RadioButton rdb_ncCh7;
-        RadioButton rdb_noCh7;
-        GroupBox groupBox6;
-        NumericUpDown num_manualCh;
-        Label label36;
-        ComboBox cmb_manualMsg;
-        Label label37;
-        ComboBox cmb_manualOut;
-        Label label38;
-        Button btn_manualPlay;
-        NumericUpDown num_manualLenght;
-        Label lbl_lenghtMan;
-        ListView ls_channel;
-        ColumnHeader columnHeader13;
-        Label lbl_syncPc;
-        Label lbl_lengthMin;
-        RadioButton rdb_setClockNo;
-        RadioButton rdb_setClockYes;
-        Label label40;
-        Panel pnl_setClock;
-        OpenFileDialog ofd_tt208;
-        SaveFileDialog sfd_tt208;
-        Button btn_homSetClock;
-        Label label5;
-        GroupBox groupBox1;
-        Label label41;
-        TextBox tb_utilPass;
-        CheckBox cb_dfltPass;
-        Button btn_utilOkPass;
-        Button btn_utilChngPass;
-        GroupBox groupBox7;
-        Button btn_homProg;
-        ComboBox cmb_homProg;
-        Label label42;
-        ToolStripMenuItem ms_exp2xls;
-        TabControl tabControl1;
-        TabPage tabPage1;
-        TabPage tabPage2;
-        TabPage tabPage3;
-        Label lb_progSend;
-        ProgressBar pgb_sendCom;
-        Label lb_warnSendCom;
-        Button btn_factory;
-        Label lbl_rowFactory;
-        Panel pnl_factory;
-        TabControl tbc_factory;
-        TabPage tabPage4;
-        TabPage tabPage5;
-        Button btn_test2;
-        Button btn_test1;
-        Button btn_test4;
-        Button btn_test3;
-        Panel pnl_test1;
-        Button btn_ts1Version;
-        Label label43;
-        TextBox tb_ts1UsbCom;
-        TextBox tb_ts1Version;
-        Label label44;
-        TextBox tb_ts1i2cEeprom;
-        Button btn_ts1i2cEeprom;
-        Panel pnl_test2;
-        GroupBox groupBox8;
-        RadioButton rdb_tChO_chAll;
-        Label pnl_testong;
-        RadioButton rdb_tChO_ch8;
-        RadioButton rdb_tChO_ch7;
-        RadioButton rdb_tChO_ch6;
-        RadioButton rdb_tChO_ch5;
-        RadioButton rdb_tChO_ch4;
-        RadioButton rdb_tChO_ch3;
-        RadioButton rdb_tChO_ch2;
-        RadioButton rdb_tChO_ch1;
-        GroupBox groupBox10;
-        RadioButton rdb_tSync_Lw;
-        RadioButton rdb_tSync_Hg;
-        GroupBox groupBox9;
-        Panel pnl_test3;
-        Label label45;
-        Panel pnl_test4;
-        Button btn_ts4Stop;
-        Button btn_ts4Start;
-        Label label46;
-        Button btn_ts3Buzzer;
-        Button btn_ts3West;
-        Label lbl_ts4JdgWr;
-        Label lbl_ts4JdgRd;
-        ProgressBar pgb_ts4Write;
-        ProgressBar pgb_ts4Read;
-        Label label48;
-        Label label47;
-        Label lbl_ts4JdgVer;
-        ProgressBar pgb_ts4Verify;
-        Label label49;
-        Button btn_presetFac;
-        Panel panel9;
-        Label lbl_preMChn;
-        Label lbl_prePass;
-        Label lbl_preProgI;
-        Label lbl_preMclk;
-        Label lbl_preStat;
-        Label lbl_preCout;
-        Label label55;
-        Label label54;
-        Label label53;
-        Label label52;
-        Label label51;
-        Label label50;
-        Button btn_preClear;
-        RadioButton rdb_tChO_chOff;
-        Button btn_ts4Reset;
-        Label lbl_presetStat;
-        ToolStripMenuItem ms_newFile;
-        Label lbl_chnLsChn;
-        Label lbl_ProglsChn;
-        DateTimePicker dtp_curTime;
-        RadioButton rdb_srcManual;
-        RadioButton rdb_srcPC;
-        TextBox tb_describeProg;
-        Label lbl_syncDtTime;
-        Label lbl_syncDtTime2;
-        ToolStripMenuItem ms_upAll;
-        ToolStripMenuItem ms_upProg1;
-        ToolStripMenuItem ms_upProg2;
-        ToolStripMenuItem ms_upProg3;
-        ToolStripMenuItem ms_upProg4;
-        ToolStripMenuItem ms_dowAll;
-        ToolStripMenuItem ms_downProg1;
-        ToolStripMenuItem ms_downProg2;
-        ToolStripMenuItem ms_downProg3;
-        ToolStripMenuItem ms_downProg4;
-        Button btn_manualStop;
-        RadioButton rdb_tcrt_Off;
-        RadioButton rdb_tcrt_On;
-        Button btn_testNewItem;
 
         private void initial_com()
         {
@@ -692,6 +437,295 @@ namespace PC_TT_208_AS
                 {
                     serial_rx = serial_rx.Remove(0, i);
                 }
+            }
+        }
+
+        private void initial_ComSend()
+        {
+            cmd_comRd = new string[] { "RDTIME", "RDCOUT", "RDSTAT", "RDMCLK", "RDPROG", "RDPASS", "RDCH0" };
+            cmd_comWr = new string[] { "WRTIME", "WRCOUT", "WRSTAT", "WRMCLK", "WRPROG", "WRPASS", "WRCH0" };
+        }
+
+        private void tmr_main_Tick(object sender, EventArgs e)
+        {
+            DateTime now = DateTime.Now;
+
+            scanCom_timeout();
+
+            if (fl_followTimePc == true)
+            {
+                dtp_curTime.Value = now;
+                num_homHour.Value = now.Hour;
+                num_homMin.Value = now.Minute;
+            }
+            lbl_syncDtTime.Text = now.ToString("dd/MM/yyyy");
+            lbl_syncDtTime2.Text = now.ToString("HH:mm:ss");
+            changeColor_gbSync();
+
+            // master clock from PC: the unit's clock is set once a minute
+            if ((fl_syncTimePc == true) && (now.Second == 0))
+            {
+                if (fl_resetSync == true)
+                {
+                    send_cmd(cmd_comWr[IDX_CURTIME] + param_time(now));
+                    fl_resetSync = false;
+                }
+            }
+            else
+            {
+                fl_resetSync = true;
+            }
+        }
+
+        private void tmr_com_Tick(object sender, EventArgs e)
+        {
+            // Mono never raises DataReceived: hand on the bytes that wait on the port
+            if ((comLine.IsOpen == true) && (comLine.BytesToRead > 0))
+            {
+                comLine_DataReceived(comLine, null);
+            }
+            serial_recv();
+            testMem_trans();
+            comSend_trans();
+        }
+
+        private void send_cmd(string cmd)
+        {
+            if (fl_comConnect == true)
+            {
+                try
+                {
+                    comLine.Write(cmd + "\r\n");
+                }
+                catch
+                {
+                }
+            }
+            else
+            {
+                MessageBox.Show("Please connect to TT-208 first!", "Warning");
+            }
+        }
+
+        private string param_time(DateTime time)
+        {
+            Utility utility = new Utility();
+
+            return "" + utility.int2bcd(time.Year % 100) + utility.int2bcd(time.Month) + utility.int2bcd(time.Day) + (char)(0x40 >> (int)time.DayOfWeek)
+                + utility.int2bcd(time.Hour) + utility.int2bcd(time.Minute) + utility.int2bcd(time.Second);
+        }
+
+        private string param_comWr(int idx)
+        {
+            switch (idx)
+            {
+                case IDX_CURTIME:
+                    return param_time(dtp_curTime.Value.Date.AddHours((double)num_homHour.Value).AddMinutes((double)num_homMin.Value));
+                case IDX_CTROUT:
+                    return new string(channelOut_mem);
+                case IDX_STATUS:
+                    return statTT_mem.ToString();
+                case IDX_MCLOCK:
+                    return masterClk_mem.ToString();
+                case IDX_PROGTT:
+                    return ((char)(cmb_homProg.Items.IndexOf(cmb_homProg.Text) + 1)).ToString();
+                default:
+                    return passwordTT;
+            }
+        }
+
+        // upload or download: the seven items in IDX_ order, one command at a time
+        private void comSend_trans()
+        {
+            if ((fl_comSend == true) && (fl_comHold == true))
+            {
+                cnt_comSend++;
+                if (cnt_comSend >= TIMEOUT_RSTSEND)
+                {
+                    cnt_comSend = 0;
+                    cnt_repeatSend++;
+                    if (cnt_repeatSend >= CNT_ERRCMD)
+                    {
+                        fl_comHold = false;
+                        disconnect_com();
+                        MessageBox.Show("TT-208 does not answer!", "Warning");
+                    }
+                    else
+                    {
+                        comLine.Write(repeatCmd);
+                    }
+                }
+            }
+            else if (fl_comSend == true)
+            {
+                if (fl_progSendCOm == false)
+                {
+                    progSendCom_show(type_comSend == COMSEND_WR ? "Upload (PC -> Timer)" : "Download (Timer -> PC)");
+                }
+                if ((fl_comSendPreset == true) && (idx_comSend > IDX_CTROUT))
+                {
+                    new Label[] { lbl_preCout, lbl_preStat, lbl_preMclk, lbl_preProgI, lbl_prePass, lbl_preMChn }[idx_comSend - 2].Text = "OK";
+                }
+                if (idx_comSend >= CNT_COMSEND)
+                {
+                    fl_comSend = false;
+                    idx_comSend = 0;
+                    idx_memProgram = 0;
+                    progSendCom_hide();
+                    if (fl_comSendPreset == true)
+                    {
+                        fl_comSendPreset = false;
+                        lbl_presetStat.Visible = true;
+                    }
+                    if (type_comSend == COMSEND_RD)
+                    {
+                        show_file();
+                    }
+                    return;
+                }
+
+                if (idx_comSend < IDX_MEMCH)
+                {
+                    repeatCmd = (type_comSend == COMSEND_WR ? cmd_comWr[idx_comSend] + param_comWr(idx_comSend) : cmd_comRd[idx_comSend]) + "\r\n";
+                    comLine.Write(repeatCmd);
+                    idx_comSend++;
+                }
+                else
+                {
+                    send_memCh();
+                    idx_memIndex++;
+                    if (idx_memIndex >= CNT_STEP)
+                    {
+                        idx_memIndex = 0;
+                        idx_memChannel++;
+                    }
+                    if (idx_memChannel >= CNT_CHANNEL)
+                    {
+                        idx_memChannel = 0;
+                        idx_memProgram++;
+                        if ((progSel_cmd != PROGRAM_ALL) || (idx_memProgram >= CNT_PROGRAM))
+                        {
+                            idx_comSend++;
+                        }
+                    }
+                    progSendCom_run((((progSel_cmd == PROGRAM_ALL ? idx_memProgram * CNT_MEMIDX : 0) + (idx_memChannel * CNT_STEP) + idx_memIndex) * 100)
+                        / (progSel_cmd == PROGRAM_ALL ? CNT_PROGRAM * CNT_MEMIDX : CNT_MEMIDX));
+                }
+                fl_comHold = true;
+                cnt_comSend = 0;
+                cnt_repeatSend = 0;
+            }
+        }
+
+        private void send_memCh()
+        {
+            string text = "" + (char)idx_memIndex + (char)(idx_memProgram + 1);
+
+            if (type_comSend == COMSEND_RD)
+            {
+                repeatCmd = cmd_comRd[IDX_MEMCH] + (idx_memChannel + 1) + text + "\r\n";
+                comLine.Write(repeatCmd);
+            }
+            else
+            {
+                repeatCmd = cmd_comWr[IDX_MEMCH] + (idx_memChannel + 1) + text + " ";
+                comLine.Write(repeatCmd);
+                send_paramCh();
+                comLine.Write("\r\n");
+                repeatCmd += "\r\n";
+            }
+        }
+
+        // cuts each reply of the TT-208 from uart_rx; returns the count of characters used
+        private int parsing_cmd()
+        {
+            string rx = GetString(uart_rx);
+            string[] cmd_ok = { "RDCONN", "STPRTC", "PLAYON", "PLAYOF", "TSEEPR", "TSCOUT", "TSCTRL", "TSSYNC", "TSWEST", "TSBUZZ" };
+            int[] len_comRd = { 7, 8, 1, 1, 1, 4, 10 };
+            int idx = 0;
+
+            while (rx.Length - idx >= 6)
+            {
+                string cmd = rx.Substring(idx, 6);
+                string cmd_mem = ((cmd.Substring(0, 5) == cmd_comRd[IDX_MEMCH]) || (cmd.Substring(0, 5) == cmd_comWr[IDX_MEMCH])) ? cmd.Substring(0, 5) : cmd;
+                int len = -1;
+
+                if (cmd == "TSVERS")
+                {
+                    // the version text ends at its line end
+                    len = rx.IndexOf("\r\n", idx + 6, StringComparison.Ordinal) - idx - 6;
+                    if (len < 0)
+                    {
+                        break;
+                    }
+                }
+                else if (Array.IndexOf(cmd_comRd, cmd_mem) >= 0)
+                {
+                    len = len_comRd[Array.IndexOf(cmd_comRd, cmd_mem)];
+                }
+                else if ((Array.IndexOf(cmd_comWr, cmd_mem) >= 0) || (Array.IndexOf(cmd_ok, cmd) >= 0))
+                {
+                    len = 2;
+                }
+
+                if (len < 0)
+                {
+                    idx++;
+                }
+                else if (rx.Length - idx < len + 8)
+                {
+                    break;
+                }
+                else
+                {
+                    reply_cmd(cmd_mem, cmd, rx.Substring(idx + 6, len));
+                    idx += len + 8;
+                }
+            }
+            return idx;
+        }
+
+        private void reply_cmd(string cmd_mem, string cmd, string data)
+        {
+            Utility utility = new Utility();
+
+            fl_comHold = false;
+            switch (cmd_mem)
+            {
+                case "RDCONN":
+                    fl_scanCom = false;
+                    ComConnect_show();
+                    break;
+                case "RDTIME":
+                    dtp_curTime.Value = new DateTime(2000 + utility.bcd2int(data[0]), utility.bcd2int(data[1]), utility.bcd2int(data[2]));
+                    num_homHour.Value = utility.bcd2int(data[4]);
+                    num_homMin.Value = utility.bcd2int(data[5]);
+                    break;
+                case "RDCOUT":
+                    channelOut_mem = data.ToCharArray();
+                    break;
+                case "RDSTAT":
+                    statTT_mem = data[0];
+                    break;
+                case "RDMCLK":
+                    masterClk_mem = data[0];
+                    break;
+                case "RDPROG":
+                    cmb_homProg.Text = "Program " + (int)data[0];
+                    break;
+                case "RDPASS":
+                    passwordTT = data;
+                    break;
+                case "RDCH0":
+                    prog_arr()[((data[1] - 1) * CNT_CHANNEL) + (cmd[5] - '1')][data[0]] = "" + cmd[5] + data[0] + data.Substring(2);
+                    break;
+                case "TSVERS":
+                    tb_ts1Version.Text = data;
+                    tb_ts1UsbCom.Text = "OK";
+                    break;
+                case "TSEEPR":
+                    tb_ts1i2cEeprom.Text = data;
+                    break;
             }
         }
     }
