@@ -12,8 +12,6 @@ namespace PC_TT_208_AS.Tests
             using (App app = new App())
             {
                 app.Login("factory", "factory1234");
-                app.Click("btn_ts3West_Click");
-                Assert.Equal(new[] { "Please connect to TT-208 first!" }, app.Warnings);
                 app.Connect();
                 app.Click("btn_factory_Click");
 

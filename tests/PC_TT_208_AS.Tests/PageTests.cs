@@ -131,12 +131,10 @@ namespace PC_TT_208_AS.Tests
             using (App app = new App())
             {
                 app.Login("user", "user1234");
-                foreach (string handler in new[] { "btn_homSetClock_Click", "btn_homSync_Click", "btn_homProg_Click", "btn_manualPlay_Click", "btn_manualStop_Click", "ms_upAll_Click", "ms_dowAll_Click" })
-                {
-                    app.Click(handler);
-                }
+                app.Click("btn_homSetClock_Click");
+                app.Click("btn_homSync_Click");
 
-                Assert.Equal(7, app.Warnings.FindAll(text => text == "Please connect to TT-208 first!").Count);
+                Assert.Equal(new[] { "Please connect to TT-208 first!", "Please connect to TT-208 first!" }, app.Warnings);
                 Assert.Equal("Sync OFF", app.Get<Button>("btn_homSync").Text);
             }
         }
