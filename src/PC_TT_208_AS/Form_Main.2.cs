@@ -1508,11 +1508,12 @@ namespace PC_TT_208_AS
             describ_prog2 = values[5];
             describ_prog3 = values[6];
             describ_prog4 = values[7];
+            string[][] arr = prog_arr();
             for (int idx = 8; idx < name_file.Length; idx++)
             {
                 for (int idx_step = 0; idx_step < CNT_STEP; idx_step++)
                 {
-                    prog_arr()[idx - 8][idx_step] = values[idx].Substring(idx_step * CNT_MEMSTEP, CNT_MEMSTEP);
+                    arr[idx - 8][idx_step] = values[idx].Substring(idx_step * CNT_MEMSTEP, CNT_MEMSTEP);
                 }
             }
             dir_temp = ofd_tt208.FileName;
