@@ -1452,9 +1452,10 @@ namespace PC_TT_208_AS
                 sfd_tt208.ShowDialog();
                 return;
             }
+            string[][] arr = prog_arr();
             for (int idx = 0; idx < name_file.Length; idx++)
             {
-                data += name_file[idx] + "=" + (idx < values.Length ? values[idx] : string.Concat(prog_arr()[idx - values.Length])) + "\r\n";
+                data += name_file[idx] + "=" + (idx < values.Length ? values[idx] : string.Concat(arr[idx - values.Length])) + "\r\n";
             }
             File.WriteAllText(dir_temp, data);
         }
