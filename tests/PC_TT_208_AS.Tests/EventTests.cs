@@ -36,6 +36,15 @@ namespace PC_TT_208_AS.Tests
             app.Click("ls_progChannel_MouseDoubleClick", At(app, step, column));
         }
 
+        // a Level ON step from start to end, then Monday, which check_timeDay may refuse
+        static void LevelOnMonday(App app, int step, int hour, int min, int hour_end, int min_end)
+        {
+            SetTime(app, step, START, hour, min);
+            Toggle(app, step, OUTPUT);
+            SetTime(app, step, END, hour_end, min_end);
+            Toggle(app, step, MON);
+        }
+
         static string Cell(App app, int step, int column) => app.Get<ListView>("ls_progChannel").Items[step].SubItems[column].Text;
 
         [Fact]
@@ -80,25 +89,13 @@ namespace PC_TT_208_AS.Tests
                 Assert.Equal("00:00", Cell(app, 1, START));
 
                 // level over level
-                SetTime(app, 2, START, 9, 0);
-                Toggle(app, 2, OUTPUT);
-                SetTime(app, 2, END, 10, 0);
-                Toggle(app, 2, MON);
-                SetTime(app, 3, START, 9, 30);
-                Toggle(app, 3, OUTPUT);
-                SetTime(app, 3, END, 11, 0);
-                Toggle(app, 3, MON);
+                LevelOnMonday(app, 2, 9, 0, 10, 0);
+                LevelOnMonday(app, 3, 9, 30, 11, 0);
                 Assert.Equal("", Cell(app, 3, MON));
 
                 // a span covering another
-                SetTime(app, 4, START, 12, 0);
-                Toggle(app, 4, OUTPUT);
-                SetTime(app, 4, END, 12, 30);
-                Toggle(app, 4, MON);
-                SetTime(app, 5, START, 11, 0);
-                Toggle(app, 5, OUTPUT);
-                SetTime(app, 5, END, 13, 0);
-                Toggle(app, 5, MON);
+                LevelOnMonday(app, 4, 12, 0, 12, 30);
+                LevelOnMonday(app, 5, 11, 0, 13, 0);
                 Assert.Equal("", Cell(app, 5, MON));
 
                 Assert.Equal(3, app.Warnings.FindAll(text => text == "The step clashes with another step of this channel!").Count);
