@@ -3,7 +3,7 @@
 
 Opens a pseudo-terminal and links it as /dev/ttyUSB0 (or the path given as the first argument,
 or in TT208_PORT), keeps the unit's clock, settings and all 4 x 8 x 80 steps in memory, answers
-the commands of shared/PROTOCOL.md from that state, and prints one line for each command.
+every command that Form_Main sends from that state, and prints one line for each command.
 """
 import datetime
 import os
