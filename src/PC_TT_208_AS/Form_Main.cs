@@ -276,6 +276,7 @@ namespace PC_TT_208_AS
 				}
 				catch
 				{
+					throw;
 				}
 			}
 			else if (type_comSend == '\u0001')
@@ -293,7 +294,15 @@ namespace PC_TT_208_AS
 				}
 				catch
 				{
+					throw;
 				}
+			}
+			else if (type_comSend == '\u0002')
+			{
+				// the last read step has come back: verify
+				fl_comTest = false;
+				verify_testMem();
+				return;
 			}
 			idx_memIndex++;
 			progTestCom_run(type_comSend, idx_memIndex);
@@ -312,9 +321,7 @@ namespace PC_TT_208_AS
 					idx_memChannel = 0;
 					idx_memProgram = 0;
 					fl_memCh0 = false;
-					fl_comTest = false;
 					lbl_ts4JdgRd.Text = "OK";
-					verify_testMem();
 				}
 				if (type_comSend == '\u0001')
 				{
@@ -331,47 +338,53 @@ namespace PC_TT_208_AS
 		private void verify_testMem()
 		{
 			int num = 0;
+			string text = "";
+			string text2 = "";
 			for (num = 0; num < CNT_ALLTEST; num++)
 			{
 				if (idx_memChannel + 1 == 1)
 				{
-					prog1Ch1[idx_memIndex].Remove(0, 2);
-					test1Ch1[idx_memIndex].Remove(0, 2);
+					text = prog1Ch1[idx_memIndex].Remove(0, 2);
+					text2 = test1Ch1[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 2)
 				{
-					prog1Ch2[idx_memIndex].Remove(0, 2);
-					test1Ch2[idx_memIndex].Remove(0, 2);
+					text = prog1Ch2[idx_memIndex].Remove(0, 2);
+					text2 = test1Ch2[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 3)
 				{
-					prog1Ch3[idx_memIndex].Remove(0, 2);
-					test1Ch3[idx_memIndex].Remove(0, 2);
+					text = prog1Ch3[idx_memIndex].Remove(0, 2);
+					text2 = test1Ch3[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 4)
 				{
-					prog1Ch4[idx_memIndex].Remove(0, 2);
-					test1Ch4[idx_memIndex].Remove(0, 2);
+					text = prog1Ch4[idx_memIndex].Remove(0, 2);
+					text2 = test1Ch4[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 5)
 				{
-					prog1Ch5[idx_memIndex].Remove(0, 2);
-					test1Ch5[idx_memIndex].Remove(0, 2);
+					text = prog1Ch5[idx_memIndex].Remove(0, 2);
+					text2 = test1Ch5[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 6)
 				{
-					prog1Ch6[idx_memIndex].Remove(0, 2);
-					test1Ch6[idx_memIndex].Remove(0, 2);
+					text = prog1Ch6[idx_memIndex].Remove(0, 2);
+					text2 = test1Ch6[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 7)
 				{
-					prog1Ch7[idx_memIndex].Remove(0, 2);
-					test1Ch7[idx_memIndex].Remove(0, 2);
+					text = prog1Ch7[idx_memIndex].Remove(0, 2);
+					text2 = test1Ch7[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 8)
 				{
-					prog1Ch8[idx_memIndex].Remove(0, 2);
-					test1Ch8[idx_memIndex].Remove(0, 2);
+					text = prog1Ch8[idx_memIndex].Remove(0, 2);
+					text2 = test1Ch8[idx_memIndex].Remove(0, 2);
+				}
+				if (text != text2)
+				{
+					break;
 				}
 				idx_memIndex++;
 				progTestCom_run(type_comSend, idx_memIndex);

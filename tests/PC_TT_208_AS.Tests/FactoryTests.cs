@@ -1,3 +1,4 @@
+using System.IO.Ports;
 using System.Windows.Forms;
 using Xunit;
 
@@ -37,7 +38,7 @@ namespace PC_TT_208_AS.Tests
         }
 
         [Fact]
-        public void MemoryTestEndsWithThreeOKs()
+        public void MemoryTestJudgesWhatComesBackAndStopsWhenThePortFails()
         {
             using (Unit unit = new Unit())
             using (App app = new App())
@@ -54,6 +55,22 @@ namespace PC_TT_208_AS.Tests
 
                 app.Click("btn_ts4Reset_Click");
                 Assert.Equal("-", app.Get<Label>("lbl_ts4JdgVer").Text);
+
+                // the unit gives back other than the pattern: NG
+                app.Click("btn_ts4Start_Click");
+                app.Pump(() => app.Get<Label>("lbl_ts4JdgWr").Text == "OK");
+                app.Get<string[]>("test1Ch1")[5] = SerialTests.Step('1', 5, 0x7F, 23, 59);
+                app.Pump(() => app.Get<Label>("lbl_ts4JdgVer").Text != "-");
+                Assert.Equal("NG", app.Get<Label>("lbl_ts4JdgVer").Text);
+
+                // the port is closed: a warning, the link ends and no label says OK
+                app.Click("btn_ts4Reset_Click");
+                app.Get<SerialPort>("comLine").Close();
+                app.Click("btn_ts4Start_Click");
+                app.Click("tmr_com_Tick");
+                Assert.Single(app.Warnings);
+                Assert.False(app.Get<bool>("fl_comConnect"));
+                Assert.Equal("-", app.Get<Label>("lbl_ts4JdgWr").Text);
             }
         }
 
