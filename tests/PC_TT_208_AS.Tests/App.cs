@@ -161,9 +161,12 @@ namespace PC_TT_208_AS.Tests
         // the unit stops answering
         public void Stop() => Process.Start("kill", "-STOP " + process.Id).WaitForExit();
 
+        // the cable is pulled
+        public void Pull() => Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+
         public void Dispose()
         {
-            process.Kill();
+            if (!process.HasExited) process.Kill();
             process.WaitForExit();
             if (File.Exists(LINK) || new FileInfo(LINK).Attributes.HasFlag(FileAttributes.ReparsePoint)) File.Delete(LINK);
         }

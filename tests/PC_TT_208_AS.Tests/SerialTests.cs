@@ -37,6 +37,12 @@ namespace PC_TT_208_AS.Tests
                 app.Click("ms_disconnect_Click");
                 Assert.False(app.Get<Label>("lbl_connect").Visible);
                 Assert.False(app.Get<SerialPort>("comLine").IsOpen);
+
+                // the cable is pulled: a warning, and the link ends
+                app.Connect();
+                unit.Pull();
+                app.Pump(() => app.Warnings.Count > 0, 5);
+                Assert.False(app.Get<Label>("lbl_connect").Visible);
             }
         }
 

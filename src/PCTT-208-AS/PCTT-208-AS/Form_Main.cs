@@ -480,9 +480,18 @@ namespace PC_TT_208_AS
         private void tmr_com_Tick(object sender, EventArgs e)
         {
             // Mono never raises DataReceived: hand on the bytes that wait on the port
-            if ((comLine.IsOpen == true) && (comLine.BytesToRead > 0))
+            try
             {
-                comLine_DataReceived(comLine, null);
+                if ((comLine.IsOpen == true) && (comLine.BytesToRead > 0))
+                {
+                    comLine_DataReceived(comLine, null);
+                }
+            }
+            catch (System.Exception ex)
+            {
+                // the port fails, as when the cable is pulled
+                disconnect_com();
+                MessageBox.Show(ex.Message, "Warning");
             }
             serial_recv();
             testMem_trans();
