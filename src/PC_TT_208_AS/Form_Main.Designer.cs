@@ -9,7 +9,6 @@ namespace PC_TT_208_AS
 
     public partial class Form_Main : Form
     {
-        #region UI-related Fields
         private IContainer components;
         private Label label1;
         private Label label2;
@@ -261,14 +260,11 @@ namespace PC_TT_208_AS
         private Label label36;
         private Label label38;
         private ComboBox cmb_manualOut;
-        #endregion
 
-        #region Constructor
         public Form_Main()
         {
             this.InitializeComponent();
         }
-        #endregion
 
         private void InitializeComponent()
         {
