@@ -520,7 +520,7 @@ namespace PC_TT_208_AS
         {
             Utility utility = new Utility();
 
-            return "" + utility.int2bcd(time.Year % 100) + utility.int2bcd(time.Month) + utility.int2bcd(time.Day) + (char)(0x40 >> (int)time.DayOfWeek)
+            return "" + utility.int2bcd(time.Year % 100) + utility.int2bcd(time.Month) + utility.int2bcd(time.Day) + (char)(PROGRAM_SUNDAY >> (int)time.DayOfWeek)
                 + utility.int2bcd(time.Hour) + utility.int2bcd(time.Minute) + utility.int2bcd(time.Second);
         }
 
@@ -628,16 +628,16 @@ namespace PC_TT_208_AS
 
         private void send_memCh()
         {
-            string text = "" + (char)idx_memIndex + (char)(idx_memProgram + 1);
+            string str_idx = "" + (char)idx_memIndex + (char)(idx_memProgram + 1);
 
             if (type_comSend == COMSEND_RD)
             {
-                repeatCmd = cmd_comRd[IDX_MEMCH] + (idx_memChannel + 1) + text + "\r\n";
+                repeatCmd = cmd_comRd[IDX_MEMCH] + (idx_memChannel + 1) + str_idx + "\r\n";
                 comLine.Write(repeatCmd);
             }
             else
             {
-                repeatCmd = cmd_comWr[IDX_MEMCH] + (idx_memChannel + 1) + text + " ";
+                repeatCmd = cmd_comWr[IDX_MEMCH] + (idx_memChannel + 1) + str_idx + " ";
                 comLine.Write(repeatCmd);
                 send_paramCh();
                 comLine.Write("\r\n");

@@ -260,34 +260,34 @@ namespace PC_TT_208_AS
 
 		private void test_memCh()
 		{
-			char[] array = new char[2];
-			array[0] = (char)idx_memIndex;
-			array[1] = (char)(idx_memProgram + 1);
-			string text = "";
-			if (type_comSend == '\0')
+			char[] chars_idx = new char[2];
+			chars_idx[0] = (char)idx_memIndex;
+			chars_idx[1] = (char)(idx_memProgram + 1);
+			string str_idx = "";
+			if (type_comSend == COMSEND_RD)
 			{
 				try
 				{
 					comLine.Write("RDCH0" + (idx_memChannel + 1));
-					comLine.Write(array, 0, 2);
+					comLine.Write(chars_idx, 0, 2);
 					comLine.Write("\r\n");
-					text = new string(array);
-					repeatCmdTest = ("RDCH0" + (idx_memChannel + 1)).ToString() + text + "\r\n";
+					str_idx = new string(chars_idx);
+					repeatCmdTest = "RDCH0" + (idx_memChannel + 1) + str_idx + "\r\n";
 				}
 				catch
 				{
 					throw;
 				}
 			}
-			else if (type_comSend == '\u0001')
+			else if (type_comSend == COMSEND_WR)
 			{
 				try
 				{
 					comLine.Write("WRCH0" + (idx_memChannel + 1));
-					comLine.Write(array, 0, 2);
+					comLine.Write(chars_idx, 0, 2);
 					comLine.Write(" ");
-					text = new string(array);
-					repeatCmdTest = ("WRCH0" + (idx_memChannel + 1)).ToString() + text + " ";
+					str_idx = new string(chars_idx);
+					repeatCmdTest = "WRCH0" + (idx_memChannel + 1) + str_idx + " ";
 					send_paramCh();
 					comLine.Write("\r\n");
 					repeatCmdTest += "\r\n";
@@ -297,7 +297,7 @@ namespace PC_TT_208_AS
 					throw;
 				}
 			}
-			else if (type_comSend == '\u0002')
+			else if (type_comSend == COMSEND_VR)
 			{
 				// the last read step has come back: verify
 				fl_comTest = false;
@@ -306,27 +306,27 @@ namespace PC_TT_208_AS
 			}
 			idx_memIndex++;
 			progTestCom_run(type_comSend, idx_memIndex);
-			if (idx_memIndex >= 80)
+			if (idx_memIndex >= CNT_STEP)
 			{
 				idx_memIndex = 0;
 				idx_memChannel++;
 			}
-			if (idx_memChannel >= 2)
+			if (idx_memChannel >= CNT_CHANNEL_TEST)
 			{
-				if (type_comSend == '\0')
+				if (type_comSend == COMSEND_RD)
 				{
 					progTestCom_run(type_comSend, 100);
-					type_comSend = '\u0002';
+					type_comSend = COMSEND_VR;
 					idx_memIndex = 0;
 					idx_memChannel = 0;
 					idx_memProgram = 0;
 					fl_memCh0 = false;
 					lbl_ts4JdgRd.Text = "OK";
 				}
-				if (type_comSend == '\u0001')
+				if (type_comSend == COMSEND_WR)
 				{
 					progTestCom_run(type_comSend, 100);
-					type_comSend = '\0';
+					type_comSend = COMSEND_RD;
 					idx_memChannel = 0;
 					idx_memProgram = 0;
 					fl_memCh0 = false;
@@ -337,69 +337,69 @@ namespace PC_TT_208_AS
 
 		private void verify_testMem()
 		{
-			int num = 0;
-			string text = "";
-			string text2 = "";
-			for (num = 0; num < CNT_ALLTEST; num++)
+			int cnt_verify = 0;
+			string str_read = "";
+			string str_test = "";
+			for (cnt_verify = 0; cnt_verify < CNT_ALLTEST; cnt_verify++)
 			{
 				if (idx_memChannel + 1 == 1)
 				{
-					text = prog1Ch1[idx_memIndex].Remove(0, 2);
-					text2 = test1Ch1[idx_memIndex].Remove(0, 2);
+					str_read = prog1Ch1[idx_memIndex].Remove(0, 2);
+					str_test = test1Ch1[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 2)
 				{
-					text = prog1Ch2[idx_memIndex].Remove(0, 2);
-					text2 = test1Ch2[idx_memIndex].Remove(0, 2);
+					str_read = prog1Ch2[idx_memIndex].Remove(0, 2);
+					str_test = test1Ch2[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 3)
 				{
-					text = prog1Ch3[idx_memIndex].Remove(0, 2);
-					text2 = test1Ch3[idx_memIndex].Remove(0, 2);
+					str_read = prog1Ch3[idx_memIndex].Remove(0, 2);
+					str_test = test1Ch3[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 4)
 				{
-					text = prog1Ch4[idx_memIndex].Remove(0, 2);
-					text2 = test1Ch4[idx_memIndex].Remove(0, 2);
+					str_read = prog1Ch4[idx_memIndex].Remove(0, 2);
+					str_test = test1Ch4[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 5)
 				{
-					text = prog1Ch5[idx_memIndex].Remove(0, 2);
-					text2 = test1Ch5[idx_memIndex].Remove(0, 2);
+					str_read = prog1Ch5[idx_memIndex].Remove(0, 2);
+					str_test = test1Ch5[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 6)
 				{
-					text = prog1Ch6[idx_memIndex].Remove(0, 2);
-					text2 = test1Ch6[idx_memIndex].Remove(0, 2);
+					str_read = prog1Ch6[idx_memIndex].Remove(0, 2);
+					str_test = test1Ch6[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 7)
 				{
-					text = prog1Ch7[idx_memIndex].Remove(0, 2);
-					text2 = test1Ch7[idx_memIndex].Remove(0, 2);
+					str_read = prog1Ch7[idx_memIndex].Remove(0, 2);
+					str_test = test1Ch7[idx_memIndex].Remove(0, 2);
 				}
 				else if (idx_memChannel + 1 == 8)
 				{
-					text = prog1Ch8[idx_memIndex].Remove(0, 2);
-					text2 = test1Ch8[idx_memIndex].Remove(0, 2);
+					str_read = prog1Ch8[idx_memIndex].Remove(0, 2);
+					str_test = test1Ch8[idx_memIndex].Remove(0, 2);
 				}
-				if (text != text2)
+				if (str_read != str_test)
 				{
 					break;
 				}
 				idx_memIndex++;
 				progTestCom_run(type_comSend, idx_memIndex);
-				if (idx_memIndex >= 80)
+				if (idx_memIndex >= CNT_STEP)
 				{
 					idx_memIndex = 0;
 					idx_memChannel++;
 				}
-				if (idx_memChannel >= 2)
+				if (idx_memChannel >= CNT_CHANNEL_TEST)
 				{
 					idx_memIndex = 0;
 					idx_memChannel = 0;
 				}
 			}
-			if (num == CNT_ALLTEST)
+			if (cnt_verify == CNT_ALLTEST)
 			{
 				progTestCom_run(type_comSend, 100);
 				lbl_ts4JdgVer.Text = "OK";
@@ -608,25 +608,21 @@ namespace PC_TT_208_AS
 			catch
 			{
 			}
-			string text;
-			if ((text = cmb_programSel.Text) != null)
+			if (cmb_programSel.Text == CASE_PROGRAM1)
 			{
-				if (text == CASE_PROGRAM1)
-				{
-					lbl_ProglsChn.Text = "Program : 1";
-				}
-				else if (text == CASE_PROGRAM2)
-				{
-					lbl_ProglsChn.Text = "Program : 2";
-				}
-				else if (text == CASE_PROGRAM3)
-				{
-					lbl_ProglsChn.Text = "Program : 3";
-				}
-				else if (text == CASE_PROGRAM4)
-				{
-					lbl_ProglsChn.Text = "Program : 4";
-				}
+				lbl_ProglsChn.Text = "Program : 1";
+			}
+			else if (cmb_programSel.Text == CASE_PROGRAM2)
+			{
+				lbl_ProglsChn.Text = "Program : 2";
+			}
+			else if (cmb_programSel.Text == CASE_PROGRAM3)
+			{
+				lbl_ProglsChn.Text = "Program : 3";
+			}
+			else if (cmb_programSel.Text == CASE_PROGRAM4)
+			{
+				lbl_ProglsChn.Text = "Program : 4";
 			}
 		}
 
@@ -717,7 +713,7 @@ namespace PC_TT_208_AS
 
 		private void progTestCom_run(char type, int value)
 		{
-			if (type == '\u0001')
+			if (type == COMSEND_WR)
 			{
 				pgb_ts4Write.Value = value;
 				if (pgb_ts4Write.Value >= 100)
@@ -725,7 +721,7 @@ namespace PC_TT_208_AS
 					pgb_ts4Write.Value = 100;
 				}
 			}
-			else if (type == '\0')
+			else if (type == COMSEND_RD)
 			{
 				pgb_ts4Read.Value = value;
 				if (pgb_ts4Read.Value >= 100)
@@ -733,7 +729,7 @@ namespace PC_TT_208_AS
 					pgb_ts4Read.Value = 100;
 				}
 			}
-			else if (type == '\u0002')
+			else if (type == COMSEND_VR)
 			{
 				pgb_ts4Verify.Value = value;
 				if (pgb_ts4Verify.Value >= 100)
@@ -745,31 +741,31 @@ namespace PC_TT_208_AS
 
 		private void load_lstProgSet(byte val)
 		{
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
-			string text = "";
-			string text2 = "";
+			int hour = 0;
+			int min = 0;
+			int width = 0;
+			string str_hour = "";
+			string str_min = "";
 			switch (val)
 			{
-			case 1:
-				num3 = 50;
+			case PROGTIME_10MIN:
+				width = COLUMN_LENGHT50;
 				break;
-			case 2:
-				num3 = 50;
+			case PROGTIME_30MIN:
+				width = COLUMN_LENGHT50;
 				break;
-			case 3:
-				num3 = 50;
+			case PROGTIME_1HOUR:
+				width = COLUMN_LENGHT50;
 				break;
-			case 4:
-				num3 = 50;
+			case PROGTIME_4HOUR:
+				width = COLUMN_LENGHT50;
 				break;
-			case 5:
-				num3 = 50;
+			case PROGTIME_6HOUR:
+				width = COLUMN_LENGHT50;
 				break;
 			}
-			int num4;
-			for (num4 = 0; num4 < 144; num4++)
+			int idx_col;
+			for (idx_col = 0; idx_col < COLUMN_10MIN; idx_col++)
 			{
 				try
 				{
@@ -780,45 +776,45 @@ namespace PC_TT_208_AS
 					break;
 				}
 			}
-			for (num4 = 0; num4 < int_progColumn; num4++)
+			for (idx_col = 0; idx_col < int_progColumn; idx_col++)
 			{
 				try
 				{
-					if (num < 10)
+					if (hour < 10)
 					{
-						text = "0" + num;
+						str_hour = "0" + hour;
 					}
 					else
 					{
-						text = num.ToString();
+						str_hour = hour.ToString();
 					}
-					if (num2 < 10)
+					if (min < 10)
 					{
-						text2 = "0" + num2;
+						str_min = "0" + min;
 					}
 					else
 					{
-						text2 = num2.ToString();
+						str_min = min.ToString();
 					}
-					ls_progSet.Columns.Add(text + ":" + text2, num3, HorizontalAlignment.Left);
+					ls_progSet.Columns.Add(str_hour + ":" + str_min, width, HorizontalAlignment.Left);
 				}
 				catch
 				{
 					break;
 				}
-				if (byte_difTime == 1)
+				if (byte_difTime == TIMEBY_MIN)
 				{
-					num2 += int_progAdd;
-					if (num2 > 59)
+					min += int_progAdd;
+					if (min > 59)
 					{
-						num2 = 0;
-						num++;
+						min = 0;
+						hour++;
 					}
 				}
-				else if (byte_difTime == 2)
+				else if (byte_difTime == TIMEBY_HOUR)
 				{
-					num2 = 0;
-					num += int_progAdd;
+					min = 0;
+					hour += int_progAdd;
 				}
 			}
 		}
@@ -999,9 +995,9 @@ namespace PC_TT_208_AS
 
 		private void resetchnOut_test()
 		{
-			for (int num = 0; num < CNT_CHANNEL; num++)
+			for (int idx = 0; idx < CNT_CHANNEL; idx++)
 			{
-				channelOut_test[num] = '\u0001';
+				channelOut_test[idx] = '\u0001';
 			}
 		}
 
@@ -1048,12 +1044,12 @@ namespace PC_TT_208_AS
 			if (fl_comConnect)
 			{
 				// a test pattern of set steps: every day, one each quarter of an hour
-				for (int num = 0; num < CNT_CHANNEL; num++)
+				for (int idx = 0; idx < CNT_CHANNEL; idx++)
 				{
-					for (int num2 = 0; num2 < CNT_STEP; num2++)
+					for (int idx_step = 0; idx_step < CNT_STEP; idx_step++)
 					{
-						test[num][num2] = "" + (char)(CASE_CHANNEL1 + num) + (char)num2 + '\u007F' + utility.int2bcd(num2 / 4) + utility.int2bcd(num2 % 4 * 15)
-							+ MSG_NONE + '\u0001' + LEVEL_PULSE + utility.int2bcd(num2 / 4) + utility.int2bcd(num2 % 4 * 15);
+						test[idx][idx_step] = "" + (char)(CASE_CHANNEL1 + idx) + (char)idx_step + '\u007F' + utility.int2bcd(idx_step / 4) + utility.int2bcd(idx_step % 4 * 15)
+							+ MSG_NONE + '\u0001' + LEVEL_PULSE + utility.int2bcd(idx_step / 4) + utility.int2bcd(idx_step % 4 * 15);
 					}
 				}
 				btn_ts4Reset_Click(sender, e);
@@ -1124,9 +1120,9 @@ namespace PC_TT_208_AS
 
 		private void channelOut_reset()
 		{
-			for (int num = 0; num < CNT_CHANNEL; num++)
+			for (int idx = 0; idx < CNT_CHANNEL; idx++)
 			{
-				channelOut_mem[num] = DEFAULTOUT_NO;
+				channelOut_mem[idx] = DEFAULTOUT_NO;
 			}
 			show_chnOut();
 		}
@@ -1136,9 +1132,9 @@ namespace PC_TT_208_AS
 			RadioButton[] rdb_noCh = { rdb_noCh1, rdb_noCh2, rdb_noCh3, rdb_noCh4, rdb_noCh5, rdb_noCh6, rdb_noCh7, rdb_noCh8 };
 			RadioButton[] rdb_ncCh = { rdb_ncCh1, rdb_ncCh2, rdb_ncCh3, rdb_ncCh4, rdb_ncCh5, rdb_ncCh6, rdb_ncCh7, rdb_ncCh8 };
 
-			for (int num = 0; num < CNT_CHANNEL; num++)
+			for (int idx = 0; idx < CNT_CHANNEL; idx++)
 			{
-				((channelOut_mem[num] == DEFAULTOUT_NC) ? rdb_ncCh[num] : rdb_noCh[num]).Checked = true;
+				((channelOut_mem[idx] == DEFAULTOUT_NC) ? rdb_ncCh[idx] : rdb_noCh[idx]).Checked = true;
 			}
 		}
 
