@@ -19,7 +19,7 @@ namespace PC_TT_208_AS
         // serial_send
         string[] cmd_comRd = new string[7];
         string[] cmd_comWr = new string[7];
-        char progSel_cmd = (char)0x0F;
+        char progSel_cmd = PROGRAM_ALL;
         string repeatCmd = "";
         string repeatCmdTest = "";
 
@@ -44,9 +44,9 @@ namespace PC_TT_208_AS
         bool fl_editOk = true;
 
         // program_set
-        int int_progColumn = 24;
-        int int_progAdd = 1;
-        byte byte_difTime = 2;
+        int int_progColumn = COLUMN_1HOUR;
+        int int_progAdd = TIMEADD_1HOUR;
+        byte byte_difTime = TIMEBY_HOUR;
         string weekDay_prog = "";
         string programSel = "";
         string[] str_progArr = new string[640];
@@ -103,7 +103,7 @@ namespace PC_TT_208_AS
 
         // remote
         char[] channelOut_mem = new char[8];
-        char statTT_mem = (char)0x01;
+        char statTT_mem = STAT_MASTER;
 
         // form_main
         bool fl_dfltPass = true;
@@ -151,8 +151,8 @@ namespace PC_TT_208_AS
         {
             init_programSet();
             PgProgSet_show();
-            scale_proTime = 3;
-            load_lstProgSet(3);
+            scale_proTime = PROGTIME_1HOUR;
+            load_lstProgSet(PROGTIME_1HOUR);
             preset_lstProgram();
             load_lstProgram();
             fl_dispChannel = false;
@@ -267,11 +267,11 @@ namespace PC_TT_208_AS
             if (fl_comConnect == true)
             {
                 comLine.Write("STPRTC\r\n");
-                System.Threading.Thread.Sleep(COLUMN_READFILE);
+                System.Threading.Thread.Sleep(1000);
 
-                progSel_cmd = (char)0x0F;
+                progSel_cmd = PROGRAM_ALL;
                 fl_comSend = true;
-                type_comSend = (char)0x01;
+                type_comSend = COMSEND_WR;
                 idx_memProgram = 0;
                 comLine.Write("\r\n");
                 System.Threading.Thread.Sleep(500);
@@ -296,7 +296,7 @@ namespace PC_TT_208_AS
 
         private bool check_timeDay(char hr, char min, char hr_end, char min_end, char day, char level)
         {
-            char[] temp = new char[10];
+            char[] temp = new char[CNT_MEMSTEP];
             int val_start = 0;
             int val_end = 0;
             int val_time = 0;
@@ -313,29 +313,29 @@ namespace PC_TT_208_AS
             idx_hr_end = utility.bcd2int(hr_end);
             idx_min_end = utility.bcd2int(min_end);
 
-            for (idx_cmp = 0; idx_cmp < 80; idx_cmp++)
+            for (idx_cmp = 0; idx_cmp < CNT_STEP; idx_cmp++)
             {
                 if ((str_progArr[idx_cmp] != "") && (idx_cmp != idx_lstChnEdit))
                 {
                     temp = str_progArr[idx_cmp].ToCharArray(0, str_progArr[idx_cmp].Length);
 
-                    if (((day & 0x40) != 0) && ((day & 0x40) == (temp[2] & 0x40)))
+                    if (((day & SUNDAY_CHECK) != 0) && ((day & SUNDAY_CHECK) == (temp[IDXMEM_DAYOFWEEK] & SUNDAY_CHECK)))
                     {
-                        if ((idx_hr == utility.bcd2int(temp[3])) && (idx_min == utility.bcd2int(temp[4])))
+                        if ((idx_hr == utility.bcd2int(temp[IDXMEM_HOURSTR])) && (idx_min == utility.bcd2int(temp[IDXMEM_MINSTR])))
                         {
                             return false;
                         }
-                        if (temp[7] == 1) {
+                        if (temp[IDXMEM_LEVELOUT] == LEVEL_PULSE) {
                             val_start = 0;
                             val_end = 0;
                             val_time = 0;
                             val_time2 = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
                             
-                            if (level == 1) {
+                            if (level == LEVEL_PULSE) {
                                 val_time2 = val_time;
                             }
 
@@ -354,12 +354,12 @@ namespace PC_TT_208_AS
                             val_end = 0;
                             val_time = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
-                            val_end = (utility.bcd2int(temp[8]) * PARTIME_1HOUR) + utility.bcd2int(temp[9]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
+                            val_end = (utility.bcd2int(temp[IDXMEM_HOUREND]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINEND]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -378,24 +378,24 @@ namespace PC_TT_208_AS
                             }
                         }
                     }
-                    if (((day & 0x20) != 0) && ((day & 0x20) == (temp[2] & 0x20)))
+                    if (((day & MONDAY_CHECK) != 0) && ((day & MONDAY_CHECK) == (temp[IDXMEM_DAYOFWEEK] & MONDAY_CHECK)))
                     {
-                        if ((idx_hr == utility.bcd2int(temp[3])) && (idx_min == utility.bcd2int(temp[4])))
+                        if ((idx_hr == utility.bcd2int(temp[IDXMEM_HOURSTR])) && (idx_min == utility.bcd2int(temp[IDXMEM_MINSTR])))
                         {
                             return false;
                         }
 
-                        if (temp[7] == 1) {
+                        if (temp[IDXMEM_LEVELOUT] == LEVEL_PULSE) {
                             val_start = 0;
                             val_end = 0;
                             val_time = 0;
                             val_time2 = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -415,12 +415,12 @@ namespace PC_TT_208_AS
                             val_end = 0;
                             val_time = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
-                            val_end = (utility.bcd2int(temp[8]) * PARTIME_1HOUR) + utility.bcd2int(temp[9]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
+                            val_end = (utility.bcd2int(temp[IDXMEM_HOUREND]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINEND]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -439,23 +439,23 @@ namespace PC_TT_208_AS
                             }
                         }
                     }
-                    if (((day & 0x10) != 0) && ((day & 0x10) == (temp[2] & 0x10)))
+                    if (((day & TUESDAY_CHECK) != 0) && ((day & TUESDAY_CHECK) == (temp[IDXMEM_DAYOFWEEK] & TUESDAY_CHECK)))
                     {
-                        if ((idx_hr == utility.bcd2int(temp[3])) && (idx_min == utility.bcd2int(temp[4])))
+                        if ((idx_hr == utility.bcd2int(temp[IDXMEM_HOURSTR])) && (idx_min == utility.bcd2int(temp[IDXMEM_MINSTR])))
                         {
                             return false;
                         }
-                        if (temp[7] == 1) {
+                        if (temp[IDXMEM_LEVELOUT] == LEVEL_PULSE) {
                             val_start = 0;
                             val_end = 0;
                             val_time = 0;
                             val_time2 = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -475,12 +475,12 @@ namespace PC_TT_208_AS
                             val_end = 0;
                             val_time = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
-                            val_end = (utility.bcd2int(temp[8]) * PARTIME_1HOUR) + utility.bcd2int(temp[9]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
+                            val_end = (utility.bcd2int(temp[IDXMEM_HOUREND]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINEND]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -499,23 +499,23 @@ namespace PC_TT_208_AS
                             }
                         }
                     }
-                    if (((day & 0x08) != 0) && ((day & 0x08) == (temp[2] & 0x08)))
+                    if (((day & WEDNESDAY_CHECK) != 0) && ((day & WEDNESDAY_CHECK) == (temp[IDXMEM_DAYOFWEEK] & WEDNESDAY_CHECK)))
                     {
-                        if ((idx_hr == utility.bcd2int(temp[3])) && (idx_min == utility.bcd2int(temp[4])))
+                        if ((idx_hr == utility.bcd2int(temp[IDXMEM_HOURSTR])) && (idx_min == utility.bcd2int(temp[IDXMEM_MINSTR])))
                         {
                             return false;
                         }
-                        if (temp[7] == 1) {
+                        if (temp[IDXMEM_LEVELOUT] == LEVEL_PULSE) {
                             val_start = 0;
                             val_end = 0;
                             val_time = 0;
                             val_time2 = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1) {
+                            if (level == LEVEL_PULSE) {
                                 val_time2 = val_time;
                             }
 
@@ -534,12 +534,12 @@ namespace PC_TT_208_AS
                             val_end = 0;
                             val_time = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
-                            val_end = (utility.bcd2int(temp[8]) * PARTIME_1HOUR) + utility.bcd2int(temp[9]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
+                            val_end = (utility.bcd2int(temp[IDXMEM_HOUREND]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINEND]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -558,83 +558,23 @@ namespace PC_TT_208_AS
                             }
                         }
                     }
-                    if (((day & 0x04) != 0) && ((day & 0x04) == (temp[2] & 0x04)))
+                    if (((day & THURSDAY_CHECK) != 0) && ((day & THURSDAY_CHECK) == (temp[IDXMEM_DAYOFWEEK] & THURSDAY_CHECK)))
                     {
-                        if ((idx_hr == utility.bcd2int(temp[3])) && (idx_min == utility.bcd2int(temp[4])))
+                        if ((idx_hr == utility.bcd2int(temp[IDXMEM_HOURSTR])) && (idx_min == utility.bcd2int(temp[IDXMEM_MINSTR])))
                         {
                             return false;
                         }
-                        if (temp[7] == 1) {
+                        if (temp[IDXMEM_LEVELOUT] == LEVEL_PULSE) {
                             val_start = 0;
                             val_end = 0;
                             val_time = 0;
                             val_time2 = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
-                            {
-                                val_time2 = val_time;
-                            }
-
-                            if (val_time == val_start)
-                            {
-                                return false;
-                            }
-                            if (!check_timeMid2(val_start, val_time, val_time2))
-                            {
-                                return false;
-                            }
-                        }
-                        else
-                        {
-                            val_start = 0;
-                            val_end = 0;
-                            val_time = 0;
-
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
-                            val_end = (utility.bcd2int(temp[8]) * PARTIME_1HOUR) + utility.bcd2int(temp[9]);
-                            val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
-                            val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
-
-                            if (level == 1)
-                            {
-                                val_time2 = val_time;
-                            }
-
-                            if ((val_time2 > val_start) && (val_time2 < val_end))
-                            {
-                                return false;
-                            }
-                            if ((val_time >= val_start) && (val_time < val_end))
-                            {
-                                return false;
-                            }
-                            if (!check_timeMid(val_time, val_time2, val_start, val_end))
-                            {
-                                return false;
-                            }
-                        }
-                    }
-                    if (((day & 0x02) != 0) && ((day & 0x02) == (temp[2] & 0x02)))
-                    {
-                        if ((idx_hr == utility.bcd2int(temp[3])) && (idx_min == utility.bcd2int(temp[4])))
-                        {
-                            return false;
-                        }
-                        if (temp[7] == 1) {
-                            val_start = 0;
-                            val_end = 0;
-                            val_time = 0;
-                            val_time2 = 0;
-
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
-                            val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
-                            val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
-
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -654,12 +594,12 @@ namespace PC_TT_208_AS
                             val_end = 0;
                             val_time = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
-                            val_end = (utility.bcd2int(temp[8]) * PARTIME_1HOUR) + utility.bcd2int(temp[9]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
+                            val_end = (utility.bcd2int(temp[IDXMEM_HOUREND]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINEND]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -678,23 +618,23 @@ namespace PC_TT_208_AS
                             }
                         }
                     }
-                    if (((day & 0x01) != 0) && ((day & 0x01) == (temp[2] & 0x01)))
+                    if (((day & FRIDAY_CHECK) != 0) && ((day & FRIDAY_CHECK) == (temp[IDXMEM_DAYOFWEEK] & FRIDAY_CHECK)))
                     {
-                        if ((idx_hr == utility.bcd2int(temp[3])) && (idx_min == utility.bcd2int(temp[4])))
+                        if ((idx_hr == utility.bcd2int(temp[IDXMEM_HOURSTR])) && (idx_min == utility.bcd2int(temp[IDXMEM_MINSTR])))
                         {
                             return false;
                         }
-                        if (temp[7] == 1) {
+                        if (temp[IDXMEM_LEVELOUT] == LEVEL_PULSE) {
                             val_start = 0;
                             val_end = 0;
                             val_time = 0;
                             val_time2 = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -714,12 +654,72 @@ namespace PC_TT_208_AS
                             val_end = 0;
                             val_time = 0;
 
-                            val_start = (utility.bcd2int(temp[3]) * PARTIME_1HOUR) + utility.bcd2int(temp[4]);
-                            val_end = (utility.bcd2int(temp[8]) * PARTIME_1HOUR) + utility.bcd2int(temp[9]);
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
+                            val_end = (utility.bcd2int(temp[IDXMEM_HOUREND]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINEND]);
                             val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
                             val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
 
-                            if (level == 1)
+                            if (level == LEVEL_PULSE)
+                            {
+                                val_time2 = val_time;
+                            }
+
+                            if ((val_time2 > val_start) && (val_time2 < val_end))
+                            {
+                                return false;
+                            }
+                            if ((val_time >= val_start) && (val_time < val_end))
+                            {
+                                return false;
+                            }
+                            if (!check_timeMid(val_time, val_time2, val_start, val_end))
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                    if (((day & SATURDAY_CHECK) != 0) && ((day & SATURDAY_CHECK) == (temp[IDXMEM_DAYOFWEEK] & SATURDAY_CHECK)))
+                    {
+                        if ((idx_hr == utility.bcd2int(temp[IDXMEM_HOURSTR])) && (idx_min == utility.bcd2int(temp[IDXMEM_MINSTR])))
+                        {
+                            return false;
+                        }
+                        if (temp[IDXMEM_LEVELOUT] == LEVEL_PULSE) {
+                            val_start = 0;
+                            val_end = 0;
+                            val_time = 0;
+                            val_time2 = 0;
+
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
+                            val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
+                            val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
+
+                            if (level == LEVEL_PULSE)
+                            {
+                                val_time2 = val_time;
+                            }
+
+                            if (val_time == val_start)
+                            {
+                                return false;
+                            }
+                            if (!check_timeMid2(val_start, val_time, val_time2))
+                            {
+                                return false;
+                            }
+                        }
+                        else
+                        {
+                            val_start = 0;
+                            val_end = 0;
+                            val_time = 0;
+
+                            val_start = (utility.bcd2int(temp[IDXMEM_HOURSTR]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINSTR]);
+                            val_end = (utility.bcd2int(temp[IDXMEM_HOUREND]) * PARTIME_1HOUR) + utility.bcd2int(temp[IDXMEM_MINEND]);
+                            val_time = (idx_hr * PARTIME_1HOUR) + idx_min;
+                            val_time2 = (idx_hr_end * PARTIME_1HOUR) + idx_min_end;
+
+                            if (level == LEVEL_PULSE)
                             {
                                 val_time2 = val_time;
                             }
@@ -745,11 +745,11 @@ namespace PC_TT_208_AS
 
         private void rdb_10min_CheckedChanged(object sender, EventArgs e)
         {
-            int_progColumn = 144;
-            int_progAdd = 10;
-            byte_difTime = 1;
-            scale_proTime = 1;
-            load_lstProgSet(1);
+            int_progColumn = COLUMN_10MIN;
+            int_progAdd = TIMEADD_10MIN;
+            byte_difTime = TIMEBY_MIN;
+            scale_proTime = PROGTIME_10MIN;
+            load_lstProgSet(PROGTIME_10MIN);
             preset_lstProgram();
             load_lstProgram();
         }
@@ -757,10 +757,10 @@ namespace PC_TT_208_AS
         private void rdb_30min_CheckedChanged(object sender, EventArgs e)
         {
             int_progColumn = COLUMN_30MIN;
-            int_progAdd = 30;
-            byte_difTime = 1;
-            scale_proTime = 2;
-            load_lstProgSet(2);
+            int_progAdd = TIMEADD_30MIN;
+            byte_difTime = TIMEBY_MIN;
+            scale_proTime = PROGTIME_30MIN;
+            load_lstProgSet(PROGTIME_30MIN);
             preset_lstProgram();
             load_lstProgram();
         }
@@ -768,32 +768,32 @@ namespace PC_TT_208_AS
         private void rdb_1hour_CheckedChanged(object sender, EventArgs e)
         {
             int_progColumn = COLUMN_1HOUR;
-            int_progAdd = 1;
-            byte_difTime = 2;
-            scale_proTime = 3;
-            load_lstProgSet(3);
+            int_progAdd = TIMEADD_1HOUR;
+            byte_difTime = TIMEBY_HOUR;
+            scale_proTime = PROGTIME_1HOUR;
+            load_lstProgSet(PROGTIME_1HOUR);
             preset_lstProgram();
             load_lstProgram();
         }
 
         private void rdb_4hour_CheckedChanged(object sender, EventArgs e)
         {
-            int_progColumn = 6;
-            int_progAdd = 4;
-            byte_difTime = 2;
-            scale_proTime = 4;
-            load_lstProgSet(4);
+            int_progColumn = COLUMN_4HOUR;
+            int_progAdd = TIMEADD_4HOUR;
+            byte_difTime = TIMEBY_HOUR;
+            scale_proTime = PROGTIME_4HOUR;
+            load_lstProgSet(PROGTIME_4HOUR);
             preset_lstProgram();
             load_lstProgram();
         }
 
         private void rdb_6hour_CheckedChanged(object sender, EventArgs e)
         {
-            int_progColumn = 4;
-            int_progAdd = 6;
-            byte_difTime = 2;
-            scale_proTime = 5;
-            load_lstProgSet(5);
+            int_progColumn = COLUMN_6HOUR;
+            int_progAdd = TIMEADD_6HOUR;
+            byte_difTime = TIMEBY_HOUR;
+            scale_proTime = PROGTIME_6HOUR;
+            load_lstProgSet(PROGTIME_6HOUR);
             preset_lstProgram();
             load_lstProgram();
         }
@@ -851,16 +851,16 @@ namespace PC_TT_208_AS
         {
             switch (char_progSel)
             {
-                case (char)0x01:
+                case PROGRAM_FRAME1:
                     describ_prog1 = tb_describeProg.Text;
                     break;
-                case (char)0x02:
+                case PROGRAM_FRAME2:
                     describ_prog2 = tb_describeProg.Text;
                     break;
-                case (char)0x03:
+                case PROGRAM_FRAME3:
                     describ_prog3 = tb_describeProg.Text;
                     break;
-                case (char)0x04:
+                case PROGRAM_FRAME4:
                     describ_prog4 = tb_describeProg.Text;
                     break;
             }            
@@ -873,19 +873,19 @@ namespace PC_TT_208_AS
             switch (programSel)
             {
                 case CASE_PROGRAM1:
-                    char_progSel = (char)0x01;
+                    char_progSel = PROGRAM_FRAME1;
                     tb_describeProg.Text = describ_prog1;
                     break;
                 case CASE_PROGRAM2:
-                    char_progSel = (char)0x02;
+                    char_progSel = PROGRAM_FRAME2;
                     tb_describeProg.Text = describ_prog2;
                     break;
                 case CASE_PROGRAM3:
-                    char_progSel = (char)0x03;
+                    char_progSel = PROGRAM_FRAME3;
                     tb_describeProg.Text = describ_prog3;
                     break;
                 case CASE_PROGRAM4:
-                    char_progSel = (char)0x04;
+                    char_progSel = PROGRAM_FRAME4;
                     tb_describeProg.Text = describ_prog4;
                     break;
             }
@@ -900,25 +900,25 @@ namespace PC_TT_208_AS
             switch (weekDay_prog)
             {
                 case CASE_SUNDAY:
-                    char_weekDayProg = (char)0x40;
+                    char_weekDayProg = PROGRAM_SUNDAY;
                     break;
                 case CASE_MONDAY:
-                    char_weekDayProg = (char)0x20;
+                    char_weekDayProg = PROGRAM_MONDAY;
                     break;
                 case CASE_TUESDAY:
-                    char_weekDayProg = (char)0x10;
+                    char_weekDayProg = PROGRAM_TUESDAY;
                     break;
                 case CASE_WEDNESDAY:
-                    char_weekDayProg = (char)0x08;
+                    char_weekDayProg = PROGRAM_WEDNESDAY;
                     break;
                 case CASE_THURSDAY:
-                    char_weekDayProg = (char)0x04;
+                    char_weekDayProg = PROGRAM_THURSDAY;
                     break;
                 case CASE_FRIDAY:
-                    char_weekDayProg = (char)0x02;
+                    char_weekDayProg = PROGRAM_FRIDAY;
                     break;
                 case CASE_SATURDAY:
-                    char_weekDayProg = (char)0x01;
+                    char_weekDayProg = PROGRAM_SATURDAY;
                     break;
             }
             preset_lstProgram();
@@ -939,8 +939,8 @@ namespace PC_TT_208_AS
             weekDay_prog = cmb_weekDay.Text;
             programSel = cmb_programSel.Text;
 
-            char_weekDayProg = (char)0x40;
-            char_progSel = (char)0x01;
+            char_weekDayProg = PROGRAM_SUNDAY;
+            char_progSel = PROGRAM_FRAME1;
         }
 
         private void preset_lstProgram()
@@ -950,7 +950,7 @@ namespace PC_TT_208_AS
 
             ls_progSet.Items.Clear();
 
-            for (idx_line = 0; idx_line < 8; idx_line++)
+            for (idx_line = 0; idx_line < CNT_CHANNEL; idx_line++)
             {
                 ls_progSet.Items.Add(" ");
 
@@ -963,10 +963,7 @@ namespace PC_TT_208_AS
 
         private void save2temp(char prog, char ch)
         {
-            int idx_temp = 0;
-
-            idx_temp = 0;
-            for (; idx_temp < 80; idx_temp++)
+            for (int idx_temp = 0; idx_temp < CNT_STEP; idx_temp++)
             {
                 if ((prog == 1) && (ch == '1'))
                 {
@@ -1104,10 +1101,7 @@ namespace PC_TT_208_AS
 
         private void cpy2temp(char prog, char ch)
         {
-            int idx_temp = 0;
-
-            idx_temp = 0;
-            for (; idx_temp < 80; idx_temp++)
+            for (int idx_temp = 0; idx_temp < CNT_STEP; idx_temp++)
             {
                 if ((prog == 1) && (ch == '1'))
                 {
@@ -1245,9 +1239,7 @@ namespace PC_TT_208_AS
 
         private void load_lstProgram()
         {
-            char idx_chnProg = '1';
-
-            for (idx_chnProg = '1'; idx_chnProg <= '8'; idx_chnProg++)
+            for (char idx_chnProg = CASE_CHANNEL1; idx_chnProg <= CASE_CHANNEL8; idx_chnProg++)
             {
                 find_lstProgram(char_progSel, idx_chnProg, char_weekDayProg);
             }
@@ -1255,23 +1247,23 @@ namespace PC_TT_208_AS
 
         private void find_lstProgram(char prog, char ch, char day)
         {
-            char[] charsTemp = new char[10];
+            char[] charsTemp = new char[CNT_MEMSTEP];
             int i = 0;
 
             cpy2temp(prog, ch);
 
-            for (i = 0; i < 80; i++)
+            for (i = 0; i < CNT_STEP; i++)
             {
                 try
                 {
                     charsTemp = str_progArr[i].ToCharArray(0, str_progArr[i].Length);
 
 
-                    if ((charsTemp[2] & day) == day)  
+                    if ((charsTemp[IDXMEM_DAYOFWEEK] & day) == day)  
                     {
-                        if (charsTemp[6] == 1) {
-                        int parTime = parTime_progSet(charsTemp[3], charsTemp[4]);
-                        ls_progSet.Items[ch-49].SubItems[parTime].Text = "P";
+                        if (charsTemp[IDXMEM_STATUS] == 1) {
+                        int parTime = parTime_progSet(charsTemp[IDXMEM_HOURSTR], charsTemp[IDXMEM_MINSTR]);
+                        ls_progSet.Items[ch - CASE_CHANNEL1].SubItems[parTime].Text = "P";
                         }
                     }
                 }
@@ -1289,19 +1281,19 @@ namespace PC_TT_208_AS
             
             switch (scale_proTime)
             {
-                case 1:
-                    i = j_total / 10;
+                case PROGTIME_10MIN:
+                    i = j_total / PARTIME_10MIN;
                     break;
-                case 2:
-                    i = j_total / 30;
+                case PROGTIME_30MIN:
+                    i = j_total / PARTIME_30MIN;
                     break;
-                case 3:
+                case PROGTIME_1HOUR:
                     i = j_total / PARTIME_1HOUR;
                     break;
-                case 4:
+                case PROGTIME_4HOUR:
                     i = j_total / PARTIME_4HOUR;
                     break;
-                case 5:
+                case PROGTIME_6HOUR:
                     i = j_total / PARTIME_6HOUR;
                     break;
             }

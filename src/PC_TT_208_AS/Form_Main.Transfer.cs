@@ -11,12 +11,12 @@ namespace PC_TT_208_AS {
 		private void ms_upProg1_Click(object sender, EventArgs e) {
 			if(fl_comConnect) {
 				comLine.Write("STPRTC\r\n");
-				Thread.Sleep(COLUMN_READFILE);
+				Thread.Sleep(1000);
 
-				progSel_cmd = '\x01';
+				progSel_cmd = PROGRAM_FRAME1;
 
 				fl_comSend = true;
-				type_comSend = '\x01';
+				type_comSend = COMSEND_WR;
 
 				idx_memProgram = 0;
 
@@ -32,12 +32,12 @@ namespace PC_TT_208_AS {
 		private void ms_upProg2_Click(object sender, EventArgs e) {
 			if(fl_comConnect) {
 				comLine.Write("STPRTC\r\n");
-				Thread.Sleep(COLUMN_READFILE);
+				Thread.Sleep(1000);
 
-				progSel_cmd = '\x02';
+				progSel_cmd = PROGRAM_FRAME2;
 
 				fl_comSend = true;
-				type_comSend = '\x01';
+				type_comSend = COMSEND_WR;
 
 				idx_memProgram = 1;
 
@@ -53,12 +53,12 @@ namespace PC_TT_208_AS {
 		private void ms_upProg3_Click(object sender, EventArgs e) {
 			if (fl_comConnect) {
 				comLine.Write("STPRTC\r\n");
-				Thread.Sleep(COLUMN_READFILE);
+				Thread.Sleep(1000);
 
-				progSel_cmd = '\x03';
+				progSel_cmd = PROGRAM_FRAME3;
 
 				fl_comSend = true;
-				type_comSend = '\x01';
+				type_comSend = COMSEND_WR;
 
 				idx_memProgram = 2;
 
@@ -74,12 +74,12 @@ namespace PC_TT_208_AS {
 		private void ms_upProg4_Click(object sender, EventArgs e) {
 			if (fl_comConnect) {
 				comLine.Write("STPRTC\r\n");
-				Thread.Sleep(COLUMN_READFILE);
+				Thread.Sleep(1000);
 
-				progSel_cmd = '\x04';
+				progSel_cmd = PROGRAM_FRAME4;
 
 				fl_comSend = true;
-				type_comSend = '\x01';
+				type_comSend = COMSEND_WR;
 
 				idx_memProgram = 3;
 
@@ -95,12 +95,12 @@ namespace PC_TT_208_AS {
 		private void ms_dowAll_Click(object sender, EventArgs e) {
 			if (fl_comConnect) {
 				comLine.Write("STPRTC\r\n");
-				Thread.Sleep(COLUMN_READFILE);
+				Thread.Sleep(1000);
 
-				progSel_cmd = '\x0F';
+				progSel_cmd = PROGRAM_ALL;
 
 				fl_comSend = true;
-				type_comSend = '\x00';
+				type_comSend = COMSEND_RD;
 
 				idx_memProgram = 0;
 
@@ -117,12 +117,12 @@ namespace PC_TT_208_AS {
 		private void ms_downProg1_Click(object sender, EventArgs e) {
 			if(fl_comConnect) {
 				comLine.Write("STPRTC\r\n");
-				Thread.Sleep(COLUMN_READFILE);
+				Thread.Sleep(1000);
 
-				progSel_cmd = '\x01';
+				progSel_cmd = PROGRAM_FRAME1;
 
 				fl_comSend = true;
-				type_comSend = '\x00';
+				type_comSend = COMSEND_RD;
 
 				idx_memProgram = 0;
 
@@ -138,12 +138,12 @@ namespace PC_TT_208_AS {
 		private void ms_downProg2_Click(object sender, EventArgs e) {
 			if (fl_comConnect) {
 				comLine.Write("STPRTC\r\n");
-				Thread.Sleep(COLUMN_READFILE);
+				Thread.Sleep(1000);
 
-				progSel_cmd = '\x02';
+				progSel_cmd = PROGRAM_FRAME2;
 
 				fl_comSend = true;
-				type_comSend = '\x00';
+				type_comSend = COMSEND_RD;
 
 				idx_memProgram = 1;
 
@@ -159,12 +159,12 @@ namespace PC_TT_208_AS {
 		private void ms_downProg3_Click(object sender, EventArgs e) {
 			if (fl_comConnect) {
 				comLine.Write("STPRTC\r\n");
-				Thread.Sleep(COLUMN_READFILE);
+				Thread.Sleep(1000);
 
-				progSel_cmd = '\x03';
+				progSel_cmd = PROGRAM_FRAME3;
 
 				fl_comSend = true;
-				type_comSend = '\x00';
+				type_comSend = COMSEND_RD;
 
 				idx_memProgram = 2;
 
@@ -180,12 +180,12 @@ namespace PC_TT_208_AS {
 		private void ms_downProg4_Click(object sender, EventArgs e) {
 			if (fl_comConnect) {
 				comLine.Write("STPRTC\r\n");
-				Thread.Sleep(COLUMN_READFILE);
+				Thread.Sleep(1000);
 
-				progSel_cmd = '\x04';
+				progSel_cmd = PROGRAM_FRAME4;
 
 				fl_comSend = true;
-				type_comSend = '\x00';
+				type_comSend = COMSEND_RD;
 
 				idx_memProgram = 3;
 
