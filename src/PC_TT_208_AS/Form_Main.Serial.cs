@@ -301,8 +301,6 @@ namespace PC_TT_208_AS
 
         private void initial_com()
         {
-            DtBase dtbase = new DtBase();   
-            
             str_portnm = "COM24"; 
             str_baudrate = "115200";
 
@@ -416,22 +414,19 @@ namespace PC_TT_208_AS
 
         static byte[] GetBytes(string str)
         {
-            byte[] bytes = Encoding.ASCII.GetBytes(str);
-            return bytes;
+            return Encoding.ASCII.GetBytes(str);
         }
         static string GetString(byte[] bytes)
         {
-            string str = Encoding.ASCII.GetString(bytes);
-            return str;
+            return Encoding.ASCII.GetString(bytes);
         }
 
         private void serial_recv()
         {
             if ((fl_comConnect == true))
             {
-                int i = 0;
                 uart_rx = GetBytes(serial_rx);
-                i = parsing_cmd();
+                int i = parsing_cmd();
 
                 if (i != 0)
                 {

@@ -2,7 +2,6 @@ using System;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Excel;
 using PC_TT_208_AS.Page;
 
 namespace PC_TT_208_AS {
