@@ -1563,9 +1563,19 @@ namespace PC_TT_208_AS
                     }
                 }
             }
-            book_xls.SaveAs(path);
-            book_xls.Close();
-            app_xls.Quit();
+            try
+            {
+                book_xls.SaveAs(path, path.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? Excel.XlFileFormat.xlExcel8 : Type.Missing);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Warning");
+            }
+            finally
+            {
+                book_xls.Close(false);
+                app_xls.Quit();
+            }
         }
 
         // a step as the cells of ls_progChannel; a free step shows its number only

@@ -1,5 +1,5 @@
 // Stand-in for Microsoft Office's Excel interop assembly: Excel can't run here.
-// It holds only the members that Form_Main.write_xls calls; SaveAs writes the sheet's cells as tab-separated text.
+// It holds only the members that Form_Main.write_xls calls; SaveAs writes the sheet's cells as tab-separated text, whatever the format.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -27,7 +27,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         public object ActiveSheet { get; } = new Worksheet();
 
-        public void SaveAs(object Filename)
+        public void SaveAs(object Filename, object FileFormat = null)
         {
             Range cells = ((Worksheet)ActiveSheet).Cells;
             List<string> lines = new List<string>();
@@ -45,9 +45,14 @@ namespace Microsoft.Office.Interop.Excel
             File.WriteAllLines((string)Filename, lines);
         }
 
-        public void Close()
+        public void Close(object SaveChanges = null)
         {
         }
+    }
+
+    public enum XlFileFormat
+    {
+        xlExcel8 = 56
     }
 
     public class Worksheet

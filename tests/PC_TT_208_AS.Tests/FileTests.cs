@@ -95,6 +95,10 @@ namespace PC_TT_208_AS.Tests
                     "Program 3\tHolidays\t\t\t\t\t\t\t\t\t\t\t\t",
                     "3\t7\t80\t\tX\t\t\t\t\t\t17:30\t18:00\t2. Westminster\t2. Level ON",
                     "Program 4\tWeekdays\t\t\t\t\t\t\t\t\t\t\t\t" }, File.ReadAllLines(path));
+
+                // the save fails: a warning, and the program goes on
+                app.Call("write_xls", Path.Combine(path, "steps.xls"));
+                Assert.Single(app.Warnings);
             }
             File.Delete(path);
         }
