@@ -501,8 +501,10 @@ namespace PC_TT_208_AS
                 {
                     comLine.Write(cmd + "\r\n");
                 }
-                catch
+                catch (System.Exception ex)
                 {
+                    disconnect_com();
+                    MessageBox.Show(ex.Message, "Warning");
                 }
             }
             else

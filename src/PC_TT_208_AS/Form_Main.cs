@@ -852,8 +852,10 @@ namespace PC_TT_208_AS
 				{
 					comLine.Write("TSVERS\r\n");
 				}
-				catch
+				catch (Exception ex)
 				{
+					disconnect_com();
+					MessageBox.Show(ex.Message, "Warning");
 				}
 			}
 			else
@@ -870,8 +872,10 @@ namespace PC_TT_208_AS
 				{
 					comLine.Write("TSEEPR\r\n");
 				}
-				catch
+				catch (Exception ex)
 				{
+					disconnect_com();
+					MessageBox.Show(ex.Message, "Warning");
 				}
 			}
 			else

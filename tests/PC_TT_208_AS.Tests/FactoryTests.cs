@@ -34,6 +34,12 @@ namespace PC_TT_208_AS.Tests
                 unit.Wait("TSWEST Westminster chime");
                 app.Click("btn_ts3Buzzer_Click");
                 unit.Wait("TSBUZZ buzzer");
+
+                // the port fails: a warning and the link ends
+                app.Get<SerialPort>("comLine").Close();
+                app.Click("btn_ts1Version_Click");
+                Assert.Single(app.Warnings);
+                Assert.False(app.Get<bool>("fl_comConnect"));
             }
         }
 
